@@ -77,7 +77,7 @@ return dataSet;
 
 public DataSet GetLastOrderDate_WithField(Int32Field customerid, ref DateTimeField orderdate)
 {
-List<IDataParameter> paramlist = Get_GetLastOrderDate_Params(customerid, orderdate);
+List<IDataParameter> paramlist = Get_GetLastOrderDate_Params_WithField(customerid, orderdate);
 DataSet dataSet = RunSPReturnDataset("GetLastOrderDate" ,paramlist);
 
 
@@ -98,7 +98,7 @@ return;
 
 public void GetLastOrderDate_WithField(ref int recordsAffected, Int32Field customerid, ref DateTimeField orderdate)
 {
-List<IDataParameter> paramlist = Get_GetLastOrderDate_Params(customerid, orderdate);
+List<IDataParameter> paramlist = Get_GetLastOrderDate_Params_WithField(customerid, orderdate);
 recordsAffected = RunSPWithNoReturn("GetLastOrderDate" ,paramlist);
 
 Set_GetLastOrderDate_Params_WithField(ref paramlist, ref orderdate);
@@ -180,7 +180,7 @@ return dataSet;
 
 public DataSet sp_GetOrdersByCustomerID_WithField(Int32Field CustomerID)
 {
-List<IDataParameter> paramlist = Get_sp_GetOrdersByCustomerID_Params(CustomerID);
+List<IDataParameter> paramlist = Get_sp_GetOrdersByCustomerID_Params_WithField(CustomerID);
 DataSet dataSet = RunSPReturnDataset("sp_GetOrdersByCustomerID" ,paramlist);
 
 return dataSet;
@@ -196,7 +196,7 @@ return;
 
 public void sp_GetOrdersByCustomerID_WithField(ref int recordsAffected, Int32Field CustomerID)
 {
-List<IDataParameter> paramlist = Get_sp_GetOrdersByCustomerID_Params(CustomerID);
+List<IDataParameter> paramlist = Get_sp_GetOrdersByCustomerID_Params_WithField(CustomerID);
 recordsAffected = RunSPWithNoReturn("sp_GetOrdersByCustomerID" ,paramlist);
 
 return;
@@ -800,7 +800,7 @@ if (_ProductID_OrderItems_Child == null)
 _ProductID_OrderItems_Child = new OrderItems();
 }
 // Creates a one-to-many link from this ProductID to OrderItems.ProductID.
-return this.CreateJoin("ProductID_OrderItems_Child", this.ProductID, _ProductID_OrderItems_Child.ProductID, _ProductID_OrderItems_Child, joinType, RelationshipTypes.OneToMany);
+return this.CreateJoin("ProductID_OrderItems_Child", this.ProductID, _ProductID_OrderItems_Child.ProductID, _ProductID_OrderItems_Child, joinType, RelationshipTypes.ChildRelationship);
 }
 #endregion
 #endregion

@@ -8,10 +8,7 @@ namespace BusinessLogic
 	using System.Linq.Expressions;
 	using System.Runtime.Serialization;
 	using Akal.QuickObjects.ObjectBase;
-	using Akal.QuickObjects.DBLibrary.DatabaseObject;
-	using Akal.QuickObjects.DBLibrary.Query;
-	using Akal.QuickObjects.DBLibrary.Query.QueryObject;
-	using Akal.QuickObjects.DBLibrary.SQLQueryType;
+	using Akal.QuickObjects.DBLibrary;
 	using BusinessLogic;
 
 	/// <summary>

@@ -7,8 +7,7 @@ namespace BusinessLogic
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
 	using Akal.QuickObjects.ObjectBase;
-	using Akal.QuickObjects.DBLibrary.DatabaseObject;
-	using Akal.QuickObjects.DBLibrary.Query;
+	using Akal.QuickObjects.DBLibrary;
 	using BusinessLogic;
 	
 	/// <summary>
@@ -145,7 +144,7 @@ namespace BusinessLogic
 					// joins searches or saves; a field assigned in any other mode gets neither
 					// flag from here.
 					if(ObjectMode == ObjectModes.Search)	value.UseInSearch = true;
-					else if(ObjectMode == ObjectModes.Update)	value.UseInSave = true;
+					else if(ObjectMode == ObjectModes.Save)	value.UseInSave = true;
 				}
 				// Replacing a field on an object that has already been loaded marks the whole
 				// object dirty, even when the value is unchanged.
@@ -192,7 +191,7 @@ namespace BusinessLogic
 				if(null != value)
 				{
 					if(ObjectMode == ObjectModes.Search)	value.UseInSearch = true;
-					else if(ObjectMode == ObjectModes.Update)	value.UseInSave = true;
+					else if(ObjectMode == ObjectModes.Save)	value.UseInSave = true;
 				}
 				if(IsLoaded)	IsDirty = true;
 				_FirstName = value;
@@ -234,7 +233,7 @@ namespace BusinessLogic
 				if(null != value)
 				{
 					if(ObjectMode == ObjectModes.Search)	value.UseInSearch = true;
-					else if(ObjectMode == ObjectModes.Update)	value.UseInSave = true;
+					else if(ObjectMode == ObjectModes.Save)	value.UseInSave = true;
 				}
 				if(IsLoaded)	IsDirty = true;
 				_LastName = value;
@@ -275,7 +274,7 @@ namespace BusinessLogic
 				if(null != value)
 				{
 					if(ObjectMode == ObjectModes.Search)	value.UseInSearch = true;
-					else if(ObjectMode == ObjectModes.Update)	value.UseInSave = true;
+					else if(ObjectMode == ObjectModes.Save)	value.UseInSave = true;
 				}
 				if(IsLoaded)	IsDirty = true;
 				_CustomerSince = value;
@@ -316,7 +315,7 @@ namespace BusinessLogic
 				if(null != value)
 				{
 					if(ObjectMode == ObjectModes.Search)	value.UseInSearch = true;
-					else if(ObjectMode == ObjectModes.Update)	value.UseInSave = true;
+					else if(ObjectMode == ObjectModes.Save)	value.UseInSave = true;
 				}
 				if(IsLoaded)	IsDirty = true;
 				_Photo = value;
@@ -357,7 +356,7 @@ namespace BusinessLogic
 				if(null != value)
 				{
 					if(ObjectMode == ObjectModes.Search)	value.UseInSearch = true;
-					else if(ObjectMode == ObjectModes.Update)	value.UseInSave = true;
+					else if(ObjectMode == ObjectModes.Save)	value.UseInSave = true;
 				}
 				if(IsLoaded)	IsDirty = true;
 				_UserID = value;
@@ -587,7 +586,7 @@ namespace BusinessLogic
 		
 		public override Akal.QuickObjects.ObjectBase.Join CreateJoinByName(string name)
 		{
-			return CreateJoinByName(name, Akal.QuickObjects.ObjectBase.JoinTypes.INNER_JOIN);
+			return CreateJoinByName(name, Akal.QuickObjects.ObjectBase.JoinTypes.InnerJoin);
 		}
 		
 		public override Akal.QuickObjects.ObjectBase.Join CreateJoinByName(string name, Akal.QuickObjects.ObjectBase.JoinTypes joinType)
@@ -612,7 +611,7 @@ namespace BusinessLogic
 		
 		public virtual Akal.QuickObjects.ObjectBase.Join Join_UserID_Users_Parent()
 		{
-			return Join_UserID_Users_Parent(Akal.QuickObjects.ObjectBase.JoinTypes.INNER_JOIN);
+			return Join_UserID_Users_Parent(Akal.QuickObjects.ObjectBase.JoinTypes.InnerJoin);
 		}
 		
 		public virtual Akal.QuickObjects.ObjectBase.Join Join_UserID_Users_Parent(Akal.QuickObjects.ObjectBase.JoinTypes joinType)
@@ -628,7 +627,7 @@ namespace BusinessLogic
 
 		public virtual Akal.QuickObjects.ObjectBase.Join Join_CustomerID_Orders_Child()
 		{
-			return Join_CustomerID_Orders_Child(Akal.QuickObjects.ObjectBase.JoinTypes.INNER_JOIN);
+			return Join_CustomerID_Orders_Child(Akal.QuickObjects.ObjectBase.JoinTypes.InnerJoin);
 		}
 		
 		public virtual Akal.QuickObjects.ObjectBase.Join Join_CustomerID_Orders_Child(Akal.QuickObjects.ObjectBase.JoinTypes joinType)

@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Akal.QuickObjects.DBLibrary;
-using Akal.QuickObjects.DBLibrary.DatabaseObject;
 using Akal.QuickObjects.DBLibrary.SqlGeneration;
 using Akal.QuickObjects.ObjectBase;
 
@@ -89,7 +88,7 @@ namespace BusinessLogic
                     {
                         value.UseInSearch = true;
                     }
-                    else if (ObjectMode == ObjectModes.Insert)
+                    else if (ObjectMode == ObjectModes.Save)
                     {
                         value.UseInSave = true;
                     }
@@ -146,7 +145,7 @@ namespace BusinessLogic
                     {
                         value.UseInSearch = true;
                     }
-                    else if (ObjectMode == ObjectModes.Insert)
+                    else if (ObjectMode == ObjectModes.Save)
                     {
                         value.UseInSave = true;
                     }
@@ -202,7 +201,7 @@ namespace BusinessLogic
                     {
                         value.UseInSearch = true;
                     }
-                    else if (ObjectMode == ObjectModes.Insert)
+                    else if (ObjectMode == ObjectModes.Save)
                     {
                         value.UseInSave = true;
                     }
@@ -255,7 +254,7 @@ namespace BusinessLogic
                     {
                         value.UseInSearch = true;
                     }
-                    else if (ObjectMode == ObjectModes.Insert)
+                    else if (ObjectMode == ObjectModes.Save)
                     {
                         value.UseInSave = true;
                     }
@@ -308,7 +307,7 @@ namespace BusinessLogic
                     {
                         value.UseInSearch = true;
                     }
-                    else if (ObjectMode == ObjectModes.Insert)
+                    else if (ObjectMode == ObjectModes.Save)
                     {
                         value.UseInSave = true;
                     }
@@ -576,7 +575,7 @@ namespace BusinessLogic
 
         public override Join CreateJoinByName(string name)
         {
-            return CreateJoinByName(name, JoinTypes.None);
+            return CreateJoinByName(name, JoinTypes.Unspecified);
         }
 
         /// <summary>
@@ -605,7 +604,7 @@ namespace BusinessLogic
         #region Join Methods
         public virtual Join Join_ProductID_Products_Parent()
 	    {
-		    return Join_ProductID_Products_Parent(JoinTypes.None);
+		    return Join_ProductID_Products_Parent(JoinTypes.Unspecified);
 	    }
 
 		/// <summary>
@@ -619,12 +618,12 @@ namespace BusinessLogic
                 _ProductID_Products_Parent = new Products();
 			}
 			
-			return CreateJoin("ProductID_Products_Parent", ProductID, _ProductID_Products_Parent.ProductID, _ProductID_Products_Parent, joinType, RelationshipTypes.Parent);
+			return CreateJoin("ProductID_Products_Parent", ProductID, _ProductID_Products_Parent.ProductID, _ProductID_Products_Parent, joinType, RelationshipTypes.ParentRelationship);
 	    }
 
 				public virtual Join Join_OrderID_Orders_Parent()
 	    {
-		    return Join_OrderID_Orders_Parent(JoinTypes.None);
+		    return Join_OrderID_Orders_Parent(JoinTypes.Unspecified);
 	    }
 
 		/// <summary>
@@ -638,7 +637,7 @@ namespace BusinessLogic
                 _OrderID_Orders_Parent = new Orders();
 			}
 			
-			return CreateJoin("OrderID_Orders_Parent", OrderID, _OrderID_Orders_Parent.OrderID, _OrderID_Orders_Parent, joinType, RelationshipTypes.Parent);
+			return CreateJoin("OrderID_Orders_Parent", OrderID, _OrderID_Orders_Parent.OrderID, _OrderID_Orders_Parent, joinType, RelationshipTypes.ParentRelationship);
 	    }
 
 				#endregion

@@ -8,7 +8,6 @@ using System.Runtime.Serialization;
 
 using Akal.QuickObjects;
 using Akal.QuickObjects.DBLibrary;
-using Akal.QuickObjects.DBLibrary.DatabaseObject;
 using Akal.QuickObjects.ObjectBase;
 using Akal.QuickObjects.ObjectBase.Validators;
 

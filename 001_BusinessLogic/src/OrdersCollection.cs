@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Akal.QuickObjects.DBLibrary;
-using Akal.QuickObjects.DBLibrary.DatabaseObject;
 using Akal.QuickObjects.DBLibrary.SqlGeneration;
 using Akal.QuickObjects.ObjectBase;
 

@@ -74,11 +74,11 @@ public virtual Int32Field OrderID
 			// set before the mode changes keeps the earlier flag.
 			if (value != null)
 			{
-				if (this.ObjectMode == ObjectModes.SearchMode)
+				if (this.ObjectMode == ObjectModes.Search)
 				{
 					value.UseInSearch = true;
 				}
-				else if (this.ObjectMode == ObjectModes.SaveMode)
+				else if (this.ObjectMode == ObjectModes.Save)
 				{
 				    value.UseInSave = true;
                 }
@@ -136,11 +136,11 @@ public virtual Int32Field CustomerID
 			}
 			if (value != null)
 			{
-				if (this.ObjectMode == ObjectModes.SearchMode)
+				if (this.ObjectMode == ObjectModes.Search)
 				{
 					value.UseInSearch = true;
 				}
-				else if (this.ObjectMode == ObjectModes.SaveMode)
+				else if (this.ObjectMode == ObjectModes.Save)
 				{
 				    value.UseInSave = true;
                 }
@@ -196,11 +196,11 @@ public virtual DateTimeField OrderDate
 			}
 			if (value != null)
 			{
-				if (this.ObjectMode == ObjectModes.SearchMode)
+				if (this.ObjectMode == ObjectModes.Search)
 				{
 					value.UseInSearch = true;
 				}
-				else if (this.ObjectMode == ObjectModes.SaveMode)
+				else if (this.ObjectMode == ObjectModes.Save)
 				{
 				    value.UseInSave = true;
                 }
@@ -256,11 +256,11 @@ public virtual DecimalField OrderAmount
 			}
 			if (value != null)
 			{
-				if (this.ObjectMode == ObjectModes.SearchMode)
+				if (this.ObjectMode == ObjectModes.Search)
 				{
 					value.UseInSearch = true;
 				}
-				else if (this.ObjectMode == ObjectModes.SaveMode)
+				else if (this.ObjectMode == ObjectModes.Save)
 				{
 				    value.UseInSave = true;
                 }
@@ -318,11 +318,11 @@ public virtual Int32Field SalesPersonID
 			}
 			if (value != null)
 			{
-				if (this.ObjectMode == ObjectModes.SearchMode)
+				if (this.ObjectMode == ObjectModes.Search)
 				{
 					value.UseInSearch = true;
 				}
-				else if (this.ObjectMode == ObjectModes.SaveMode)
+				else if (this.ObjectMode == ObjectModes.Save)
 				{
 				    value.UseInSave = true;
                 }
@@ -382,11 +382,11 @@ public virtual BooleanField OrderProcessed
 			}
 			if (value != null)
 			{
-				if (this.ObjectMode == ObjectModes.SearchMode)
+				if (this.ObjectMode == ObjectModes.Search)
 				{
 					value.UseInSearch = true;
 				}
-				else if (this.ObjectMode == ObjectModes.SaveMode)
+				else if (this.ObjectMode == ObjectModes.Save)
 				{
 				    value.UseInSave = true;
                 }
@@ -444,11 +444,11 @@ public virtual DateTimeField LastModified
 			}
 			if (value != null)
 			{
-				if (this.ObjectMode == ObjectModes.SearchMode)
+				if (this.ObjectMode == ObjectModes.Search)
 				{
 					value.UseInSearch = true;
 				}
-				else if (this.ObjectMode == ObjectModes.SaveMode)
+				else if (this.ObjectMode == ObjectModes.Save)
 				{
 				    value.UseInSave = true;
                 }
@@ -508,11 +508,11 @@ public virtual StringField Comments
 			}
 			if (value != null)
 			{
-				if (this.ObjectMode == ObjectModes.SearchMode)
+				if (this.ObjectMode == ObjectModes.Search)
 				{
 					value.UseInSearch = true;
 				}
-				else if (this.ObjectMode == ObjectModes.SaveMode)
+				else if (this.ObjectMode == ObjectModes.Save)
 				{
 				    value.UseInSave = true;
                 }
@@ -949,7 +949,7 @@ public BusinessObjectList<Orders> GenericList
             }
 
             return CreateJoin("SalesPersonID_Users_Parent", SalesPersonID,
-                      _SalesPersonID_Users_Parent.UserID, _SalesPersonID_Users_Parent, joinType, RelationshipTypes.OneToMany);
+                      _SalesPersonID_Users_Parent.UserID, _SalesPersonID_Users_Parent, joinType, RelationshipTypes.ChildRelationship);
             }
             
             public virtual Join Join_CustomerID_Customers_Parent()
@@ -965,7 +965,7 @@ public BusinessObjectList<Orders> GenericList
             }
 
             return CreateJoin("CustomerID_Customers_Parent", CustomerID,
-                      _CustomerID_Customers_Parent.CustomerID, _CustomerID_Customers_Parent, joinType, RelationshipTypes.OneToMany);
+                      _CustomerID_Customers_Parent.CustomerID, _CustomerID_Customers_Parent, joinType, RelationshipTypes.ChildRelationship);
             }
             
             public virtual Join Join_OrderID_OrderItems_Child()
@@ -984,7 +984,7 @@ public BusinessObjectList<Orders> GenericList
             // items, an inner join can repeat the order row once per item and drops orders that
             // have no items.
             return CreateJoin("OrderID_OrderItems_Child", OrderID,
-                      _OrderID_OrderItems_Child.OrderID, _OrderID_OrderItems_Child, joinType, RelationshipTypes.ManyToOne);
+                      _OrderID_OrderItems_Child.OrderID, _OrderID_OrderItems_Child, joinType, RelationshipTypes.ParentRelationship);
             }
             
 }

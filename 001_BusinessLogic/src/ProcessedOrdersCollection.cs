@@ -1,6 +1,5 @@
 using Akal.QuickObjects;
 using Akal.QuickObjects.DBLibrary;
-using Akal.QuickObjects.DBLibrary.DatabaseObject;
 using Akal.QuickObjects.ObjectBase;
 using Akal.QuickObjects.ObjectBase.Validators;
 

@@ -4,7 +4,6 @@ using System.Linq;
 
 using Akal.QuickObjects;
 using Akal.QuickObjects.DBLibrary;
-using Akal.QuickObjects.DBLibrary.DatabaseObject;
 using Akal.QuickObjects.ObjectBase;
 using Akal.QuickObjects.ObjectBase.Validators;
 

@@ -2,10 +2,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Collections;
 using System.Collections.Generic;
-using Akal.QuickObjects.Exceptions;
 using Akal.QuickObjects.DBLibrary;
-using Akal.QuickObjects.DBLibrary.DatabaseObject;
-using Akal.QuickObjects.DBLibrary.QueryObject;
 using Akal.QuickObjects.ObjectBase;
 
 namespace BusinessLogic

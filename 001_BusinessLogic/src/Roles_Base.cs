@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 
 using Akal.QuickObjects;
 using Akal.QuickObjects.DBLibrary;
-using Akal.QuickObjects.DBLibrary.DatabaseObject;
 using Akal.QuickObjects.ObjectBase;
 using Akal.QuickObjects.ObjectBase.Validators;
 
@@ -379,7 +378,7 @@ namespace BusinessLogic
 		#region CreateJoinByName
 		public override Join CreateJoinByName(string name)
 		{
-			return CreateJoinByName(name, JoinTypes.Default);
+			return CreateJoinByName(name, JoinTypes.Unspecified);
 		}
 
 		public override Join CreateJoinByName(string name, JoinTypes joinType)
@@ -406,7 +405,7 @@ namespace BusinessLogic
 
 		public virtual Join Join_RoleID_UserRoles_Child()
 		{
-			return Join_RoleID_UserRoles_Child(JoinTypes.Default);
+			return Join_RoleID_UserRoles_Child(JoinTypes.Unspecified);
 		}
 
 		public virtual Join Join_RoleID_UserRoles_Child(JoinTypes joinType)
@@ -417,7 +416,7 @@ namespace BusinessLogic
 				_RoleID_UserRoles_Child = new UserRoles();
 			}
 			// Joins this RoleID to the child's RoleID as a one-to-many link.
-			return CreateJoin("RoleID_UserRoles_Child", RoleID, _RoleID_UserRoles_Child.RoleID, _RoleID_UserRoles_Child, joinType, RelationshipTypes.OneToMany);
+			return CreateJoin("RoleID_UserRoles_Child", RoleID, _RoleID_UserRoles_Child.RoleID, _RoleID_UserRoles_Child, joinType, RelationshipTypes.ChildRelationship);
 		}
 		#endregion
 

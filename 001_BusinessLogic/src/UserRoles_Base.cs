@@ -1,8 +1,5 @@
 using System;
-using Akal.QuickObjects.Exceptions;
 using Akal.QuickObjects.DBLibrary;
-using Akal.QuickObjects.DBLibrary.DatabaseObject;
-using Akal.QuickObjects.DBLibrary.QueryObject;
 using Akal.QuickObjects.ObjectBase;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
@@ -515,7 +512,7 @@ namespace BusinessLogic
 		
 		public override Join CreateJoinByName(string name)
 		{
-			return CreateJoinByName(name, JoinTypes.Default);
+			return CreateJoinByName(name, JoinTypes.Unspecified);
 		}
 		
 		public override Join CreateJoinByName(string name, JoinTypes joinType)
@@ -539,7 +536,7 @@ namespace BusinessLogic
 
 	    public virtual Join Join_RoleID_Roles_Parent()
 		{
-			return Join_RoleID_Roles_Parent(JoinTypes.Default);
+			return Join_RoleID_Roles_Parent(JoinTypes.Unspecified);
 		}
 		
 		public virtual Join Join_RoleID_Roles_Parent(JoinTypes joinType)
@@ -552,12 +549,12 @@ namespace BusinessLogic
 			
 			// Joins this RoleID to the parent's RoleID as ManyToOne: many role assignments to one
 			// role.
-			return base.CreateJoin("RoleID_Roles_Parent", RoleID, _RoleID_Roles_Parent.RoleID, _RoleID_Roles_Parent, joinType, RelationshipTypes.ManyToOne);
+			return base.CreateJoin("RoleID_Roles_Parent", RoleID, _RoleID_Roles_Parent.RoleID, _RoleID_Roles_Parent, joinType, RelationshipTypes.ParentRelationship);
 		}
 
 	    public virtual Join Join_UserID_Users_Parent()
 		{
-			return Join_UserID_Users_Parent(JoinTypes.Default);
+			return Join_UserID_Users_Parent(JoinTypes.Unspecified);
 		}
 		
 		public virtual Join Join_UserID_Users_Parent(JoinTypes joinType)
@@ -567,7 +564,7 @@ namespace BusinessLogic
 				_UserID_Users_Parent = new Users();
 			}
 			
-			return base.CreateJoin("UserID_Users_Parent", UserID, _UserID_Users_Parent.UserID, _UserID_Users_Parent, joinType, RelationshipTypes.ManyToOne);
+			return base.CreateJoin("UserID_Users_Parent", UserID, _UserID_Users_Parent.UserID, _UserID_Users_Parent, joinType, RelationshipTypes.ParentRelationship);
 		}
 
     }

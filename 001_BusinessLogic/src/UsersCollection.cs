@@ -2,10 +2,10 @@ namespace BusinessLogic
 {
     /// <summary>
     /// Class UsersCollection.
-    /// Implements the <see cref="Ixdator.QuickObjects.ObjectBase.BaseBusinessObjectCollection" />
+    /// Implements the <see cref="Akal.QuickObjects.ObjectBase.BaseBusinessObjectCollection" />
     /// Implements the <see cref="System.Linq.IOrderedQueryable{BusinessLogic.Users}" />
     /// </summary>
-    public class UsersCollection : Ixdator.QuickObjects.ObjectBase.BaseBusinessObjectCollection, System.Linq.IOrderedQueryable<Users>
+    public class UsersCollection : Akal.QuickObjects.ObjectBase.BaseBusinessObjectCollection, System.Linq.IOrderedQueryable<Users>
     {
         /// <summary>
         /// Indexing for collection
@@ -23,7 +23,7 @@ namespace BusinessLogic
         /// Initializes a new instance of the <see cref="UsersCollection"/> class.
         /// </summary>
         /// <param name="baseObject">The basic business object.</param>
-        public UsersCollection(Ixdator.QuickObjects.ObjectBase.BaseBusinessObject baseObject)
+        public UsersCollection(Akal.QuickObjects.ObjectBase.BaseBusinessObject baseObject)
             : base(baseObject) { }
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace BusinessLogic
             // Because this method hides the base one with "new", foreach yields typed Users only
             // when the variable is declared as UsersCollection. Through a base-class reference,
             // the base enumerator is used instead.
-            return new Ixdator.QuickObjects.ObjectBase.BusinessObjectEnumerator<Users>(this);
+            return new Akal.QuickObjects.ObjectBase.BusinessObjectEnumerator<Users>(this);
         }
     }
 }

@@ -259,7 +259,7 @@ namespace BusinessLogic
 				{
 					value.UseInSearch = true;
 				}
-				else if (value != null && ObjectMode == ObjectModes.Update)
+				else if (value != null && ObjectMode == ObjectModes.Save)
 				{
 					value.UseInSave = true;
 				}
@@ -313,7 +313,7 @@ namespace BusinessLogic
 				{
 					value.UseInSearch = true;
 				}
-				else if (value != null && ObjectMode == ObjectModes.Update)
+				else if (value != null && ObjectMode == ObjectModes.Save)
 				{
 					value.UseInSave = true;
 				}
@@ -365,7 +365,7 @@ namespace BusinessLogic
 				{
 					value.UseInSearch = true;
 				}
-				else if (value != null && ObjectMode == ObjectModes.Update)
+				else if (value != null && ObjectMode == ObjectModes.Save)
 				{
 					value.UseInSave = true;
 				}
@@ -417,7 +417,7 @@ namespace BusinessLogic
 				{
 					value.UseInSearch = true;
 				}
-				else if (value != null && ObjectMode == ObjectModes.Update)
+				else if (value != null && ObjectMode == ObjectModes.Save)
 				{
 					value.UseInSave = true;
 				}
@@ -469,7 +469,7 @@ namespace BusinessLogic
 				{
 					value.UseInSearch = true;
 				}
-				else if (value != null && ObjectMode == ObjectModes.Update)
+				else if (value != null && ObjectMode == ObjectModes.Save)
 				{
 					value.UseInSave = true;
 				}
@@ -521,7 +521,7 @@ namespace BusinessLogic
 				{
 					value.UseInSearch = true;
 				}
-				else if (value != null && ObjectMode == ObjectModes.Update)
+				else if (value != null && ObjectMode == ObjectModes.Save)
 				{
 					value.UseInSave = true;
 				}
@@ -575,7 +575,7 @@ namespace BusinessLogic
 				{
 					value.UseInSearch = true;
 				}
-				else if (value != null && ObjectMode == ObjectModes.Update)
+				else if (value != null && ObjectMode == ObjectModes.Save)
 				{
 					value.UseInSave = true;
 				}
@@ -627,7 +627,7 @@ namespace BusinessLogic
 				{
 					value.UseInSearch = true;
 				}
-				else if (value != null && ObjectMode == ObjectModes.Update)
+				else if (value != null && ObjectMode == ObjectModes.Save)
 				{
 					value.UseInSave = true;
 				}
@@ -679,7 +679,7 @@ namespace BusinessLogic
 				{
 					value.UseInSearch = true;
 				}
-				else if (value != null && ObjectMode == ObjectModes.Update)
+				else if (value != null && ObjectMode == ObjectModes.Save)
 				{
 					value.UseInSave = true;
 				}
@@ -735,7 +735,7 @@ namespace BusinessLogic
 				{
 					value.UseInSearch = true;
 				}
-				else if (value != null && ObjectMode == ObjectModes.Update)
+				else if (value != null && ObjectMode == ObjectModes.Save)
 				{
 					value.UseInSave = true;
 				}
@@ -790,7 +790,7 @@ namespace BusinessLogic
 				{
 					value.UseInSearch = true;
 				}
-				else if (value != null && ObjectMode == ObjectModes.Update)
+				else if (value != null && ObjectMode == ObjectModes.Save)
 				{
 					value.UseInSave = true;
 				}
@@ -845,7 +845,7 @@ namespace BusinessLogic
 				{
 					value.UseInSearch = true;
 				}
-				else if (value != null && ObjectMode == ObjectModes.Update)
+				else if (value != null && ObjectMode == ObjectModes.Save)
 				{
 					value.UseInSave = true;
 				}
@@ -897,7 +897,7 @@ namespace BusinessLogic
 				{
 					value.UseInSearch = true;
 				}
-				else if (value != null && ObjectMode == ObjectModes.Update)
+				else if (value != null && ObjectMode == ObjectModes.Save)
 				{
 					value.UseInSave = true;
 				}
@@ -948,7 +948,7 @@ namespace BusinessLogic
 				{
 					value.UseInSearch = true;
 				}
-				else if (value != null && ObjectMode == ObjectModes.Update)
+				else if (value != null && ObjectMode == ObjectModes.Save)
 				{
 					value.UseInSave = true;
 				}
@@ -999,7 +999,7 @@ namespace BusinessLogic
 				{
 					value.UseInSearch = true;
 				}
-				else if (value != null && ObjectMode == ObjectModes.Update)
+				else if (value != null && ObjectMode == ObjectModes.Save)
 				{
 					value.UseInSave = true;
 				}
@@ -1050,7 +1050,7 @@ namespace BusinessLogic
 				{
 					value.UseInSearch = true;
 				}
-				else if (value != null && ObjectMode == ObjectModes.Update)
+				else if (value != null && ObjectMode == ObjectModes.Save)
 				{
 					value.UseInSave = true;
 				}
@@ -1101,7 +1101,7 @@ namespace BusinessLogic
 				{
 					value.UseInSearch = true;
 				}
-				else if (value != null && ObjectMode == ObjectModes.Update)
+				else if (value != null && ObjectMode == ObjectModes.Save)
 				{
 					value.UseInSave = true;
 				}
@@ -1152,7 +1152,7 @@ namespace BusinessLogic
 				{
 					value.UseInSearch = true;
 				}
-				else if (value != null && ObjectMode == ObjectModes.Update)
+				else if (value != null && ObjectMode == ObjectModes.Save)
 				{
 					value.UseInSave = true;
 				}
@@ -1203,7 +1203,7 @@ namespace BusinessLogic
 				{
 					value.UseInSearch = true;
 				}
-				else if (value != null && ObjectMode == ObjectModes.Update)
+				else if (value != null && ObjectMode == ObjectModes.Save)
 				{
 					value.UseInSave = true;
 				}
@@ -1255,7 +1255,7 @@ namespace BusinessLogic
 				{
 					value.UseInSearch = true;
 				}
-				else if (value != null && ObjectMode == ObjectModes.Update)
+				else if (value != null && ObjectMode == ObjectModes.Save)
 				{
 					value.UseInSave = true;
 				}
@@ -1306,7 +1306,7 @@ namespace BusinessLogic
 				{
 					value.UseInSearch = true;
 				}
-				else if (value != null && ObjectMode == ObjectModes.Update)
+				else if (value != null && ObjectMode == ObjectModes.Save)
 				{
 					value.UseInSave = true;
 				}
@@ -1358,7 +1358,7 @@ namespace BusinessLogic
 				{
 					value.UseInSearch = true;
 				}
-				else if (value != null && ObjectMode == ObjectModes.Update)
+				else if (value != null && ObjectMode == ObjectModes.Save)
 				{
 					value.UseInSave = true;
 				}
@@ -1827,7 +1827,7 @@ namespace BusinessLogic
 		public override Join CreateJoinByName(string name)
 		{
 			// The default join type for creation by name is inner.
-			return CreateJoinByName(name, JoinTypes.Inner);
+			return CreateJoinByName(name, JoinTypes.InnerJoin);
 		}
 
 		/// <summary>
@@ -1865,7 +1865,7 @@ namespace BusinessLogic
 		/// </summary>
 		public virtual Join Join_UserID_Customers_Child()
 		{
-			return Join_UserID_Customers_Child(JoinTypes.Inner);
+			return Join_UserID_Customers_Child(JoinTypes.InnerJoin);
 		}
 
 		/// <summary>
@@ -1881,7 +1881,7 @@ namespace BusinessLogic
 			// Joins this user's UserID to the child's UserID as one-to-many, so one user can match
 			// many Customers rows. If no child object exists yet, an empty Customers is created
 			// first so the join always has a target field to bind to.
-			return CreateJoin("UserID_Customers_Child", UserID, _UserID_Customers_Child.UserID, _UserID_Customers_Child, joinType, RelationshipTypes.OneToMany);
+			return CreateJoin("UserID_Customers_Child", UserID, _UserID_Customers_Child.UserID, _UserID_Customers_Child, joinType, RelationshipTypes.ChildRelationship);
 		}
 
 		/// <summary>
@@ -1889,7 +1889,7 @@ namespace BusinessLogic
 		/// </summary>
 		public virtual Join Join_SalesPersonID_Orders_Child()
 		{
-			return Join_SalesPersonID_Orders_Child(JoinTypes.Inner);
+			return Join_SalesPersonID_Orders_Child(JoinTypes.InnerJoin);
 		}
 
 		/// <summary>
@@ -1905,7 +1905,7 @@ namespace BusinessLogic
 			// The Orders side of the join uses SalesPersonID, not UserID, so orders link to the
 			// user who sold them. The join is one-to-many, and a missing child object is created
 			// first.
-			return CreateJoin("SalesPersonID_Orders_Child", UserID, _SalesPersonID_Orders_Child.SalesPersonID, _SalesPersonID_Orders_Child, joinType, RelationshipTypes.OneToMany);
+			return CreateJoin("SalesPersonID_Orders_Child", UserID, _SalesPersonID_Orders_Child.SalesPersonID, _SalesPersonID_Orders_Child, joinType, RelationshipTypes.ChildRelationship);
 		}
 
 		/// <summary>
@@ -1913,7 +1913,7 @@ namespace BusinessLogic
 		/// </summary>
 		public virtual Join Join_UserID_UserRoles_Child()
 		{
-			return Join_UserID_UserRoles_Child(JoinTypes.Inner);
+			return Join_UserID_UserRoles_Child(JoinTypes.InnerJoin);
 		}
 
 		/// <summary>
@@ -1928,7 +1928,7 @@ namespace BusinessLogic
   		
 			// Joins this user's UserID to the UserRoles UserID as one-to-many, creating an empty
 			// UserRoles first if none is held yet.
-			return CreateJoin("UserID_UserRoles_Child", UserID, _UserID_UserRoles_Child.UserID, _UserID_UserRoles_Child, joinType, RelationshipTypes.OneToMany);
+			return CreateJoin("UserID_UserRoles_Child", UserID, _UserID_UserRoles_Child.UserID, _UserID_UserRoles_Child, joinType, RelationshipTypes.ChildRelationship);
 		}
   
   #endregion

@@ -85,7 +85,7 @@ namespace WCFService {
 
         static void ApplyCriteria(string value, Customers c) {
             if (!String.IsNullOrEmpty(value)) {
-                c.ObjectMode = ObjectModes.Manual;
+                c.ObjectMode = ObjectModes.Search;
                 c.MoreResults = true;
                 c.PartialTextMatch = true;
                 c.FirstName.Value = value;
