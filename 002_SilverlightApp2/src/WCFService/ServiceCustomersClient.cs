@@ -1,5 +1,152 @@
 namespace SilverlightApp2.WCFService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class GetBlankCustomerCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetBlankCustomerCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Customers Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((Customers)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class GetCustomerCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public GetCustomerCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Customers Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((Customers)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class UpdateCustomerCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public UpdateCustomerCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class InsertCustomerCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public InsertCustomerCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class DeleteCustomerCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public DeleteCustomerCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class FindCustomersCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public FindCustomersCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Customers[] Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((Customers[])(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class FindCustomersXmlCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public FindCustomersXmlCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class FindSLBugWithListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        public FindSLBugWithListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string[] Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((string[])(this.results[0]));
+            }
+        }
+    }
+    
+    /// <summary>
+    /// Keeps the debugger from stepping into these forwarding members.
+    /// </summary>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class ServiceCustomersClient : System.ServiceModel.ClientBase<IServiceCustomers>, IServiceCustomers {
         /// <summary>
         /// The delegate fields are created lazily on the first call of the matching XxxAsync method
@@ -75,6 +222,7 @@ namespace SilverlightApp2.WCFService {
         /// Takes the endpoint from the application's client configuration. The other overloads
         /// choose the endpoint by configuration name, override its address, or bypass configuration
         /// by supplying a binding and address directly.
+        /// Uses the default endpoint configuration for the contract.
         /// </summary>
         public ServiceCustomersClient() {
         }
@@ -83,6 +231,9 @@ namespace SilverlightApp2.WCFService {
                 base(endpointConfigurationName) {
         }
         
+        /// <summary>
+        /// remoteAddress overrides the address from the named endpoint configuration.
+        /// </summary>
         public ServiceCustomersClient(string endpointConfigurationName, string remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
         }
@@ -91,6 +242,9 @@ namespace SilverlightApp2.WCFService {
                 base(endpointConfigurationName, remoteAddress) {
         }
         
+        /// <summary>
+        /// Builds the client from code alone, without reading endpoint configuration.
+        /// </summary>
         public ServiceCustomersClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }
@@ -123,6 +277,8 @@ namespace SilverlightApp2.WCFService {
         /// The explicit interface members hand the wrapped request message straight to the channel.
         /// The private overloads below unwrap it, so callers work with plain parameters and results
         /// instead.
+        /// Explicit interface member that forwards straight to the channel. Private helpers reach
+        /// it through the cast to IServiceCustomers.
         /// </summary>
         System.IAsyncResult IServiceCustomers.BeginGetBlankCustomer(GetBlankCustomerRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetBlankCustomer(request, callback, asyncState);
@@ -173,15 +329,22 @@ namespace SilverlightApp2.WCFService {
         /// state is always the InvokeAsyncCompletedEventArgs that ClientBase builds, so the cast
         /// holds. The handler copies the results, error, cancellation flag and caller's userState
         /// into the typed arguments.
+        /// Runs through the SendOrPostCallback handed to InvokeAsync, with state holding the
+        /// completed-call arguments. If nothing has subscribed, the result and any error are
+        /// dropped without notice.
         /// </summary>
         private void OnGetBlankCustomerCompleted(object state) {
             if ((this.GetBlankCustomerCompleted != null)) {
                 System.ServiceModel.ClientBase<IServiceCustomers>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceCustomers>.InvokeAsyncCompletedEventArgs)(state));
+                // Error, Cancelled and UserState are copied across unchanged. Subscribers must
+                // check Error before reading the result, since a failed call still raises this
+                // event.
                 this.GetBlankCustomerCompleted(this, new GetBlankCustomerCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
         public void GetBlankCustomerAsync() {
+            // Passes a null userState, so the completed event reports null in UserState.
             this.GetBlankCustomerAsync(null);
         }
         
@@ -190,6 +353,8 @@ namespace SilverlightApp2.WCFService {
         /// overlapping calls of the same operation apart, because they all raise one shared event.
         /// </summary>
         public void GetBlankCustomerAsync(object userState) {
+            // The three delegates are created once on first use and reused for every later call.
+            // The null checks here are the only guard; the code takes no lock.
             if ((this.onBeginGetBlankCustomerDelegate == null)) {
                 this.onBeginGetBlankCustomerDelegate = new System.ServiceModel.ClientBase<IServiceCustomers>.BeginOperationDelegate(this.OnBeginGetBlankCustomer);
             }
@@ -208,6 +373,9 @@ namespace SilverlightApp2.WCFService {
             return base.Channel.BeginGetCustomer(request, callback, asyncState);
         }
         
+        /// <summary>
+        /// Wraps the plain id in a GetCustomerRequest before passing it to the interface call.
+        /// </summary>
         private System.IAsyncResult BeginGetCustomer(int customerID, System.AsyncCallback callback, object asyncState) {
             GetCustomerRequest inValue = new GetCustomerRequest();
             inValue.customerID = customerID;
@@ -218,6 +386,10 @@ namespace SilverlightApp2.WCFService {
             return base.Channel.EndGetCustomer(result);
         }
         
+        /// <summary>
+        /// Returns only GetCustomerResult from the response. Any other member of the response is
+        /// not passed on.
+        /// </summary>
         private Customers EndGetCustomer(System.IAsyncResult result) {
             GetCustomerResponse retVal = ((IServiceCustomers)(this)).EndGetCustomer(result);
             return retVal.GetCustomerResult;
@@ -228,6 +400,8 @@ namespace SilverlightApp2.WCFService {
         /// position 0. Adding a parameter means changing both places in the same order.
         /// </summary>
         private System.IAsyncResult OnBeginGetCustomer(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            // Unboxing cast. It throws if the first element is not a boxed int, so
+            // GetCustomerAsync must keep putting customerID at index 0.
             int customerID = ((int)(inValues[0]));
             return this.BeginGetCustomer(customerID, callback, asyncState);
         }
@@ -260,6 +434,8 @@ namespace SilverlightApp2.WCFService {
                 this.onGetCustomerCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetCustomerCompleted);
             }
             // customerID is boxed into the argument array here and unboxed in OnBeginGetCustomer.
+            // InvokeAsync passes this array to OnBeginGetCustomer, which reads element 0 back as
+            // an int. The order and types here must match that unpacking, or the cast there fails.
             base.InvokeAsync(this.onBeginGetCustomerDelegate, new object[] {
                         customerID}, this.onEndGetCustomerDelegate, this.onGetCustomerCompletedDelegate, userState);
         }
@@ -281,6 +457,8 @@ namespace SilverlightApp2.WCFService {
         /// <summary>
         /// The bool comes from the service response; the proxy itself attaches no meaning to it. A
         /// transport or service fault surfaces as e.Error, not as false.
+        /// The bool comes from UpdateCustomerResult. The event reports whatever value the service
+        /// returned, separately from any transport error.
         /// </summary>
         private bool EndUpdateCustomer(System.IAsyncResult result) {
             UpdateCustomerResponse retVal = ((IServiceCustomers)(this)).EndUpdateCustomer(result);
@@ -320,6 +498,8 @@ namespace SilverlightApp2.WCFService {
             if ((this.onUpdateCustomerCompletedDelegate == null)) {
                 this.onUpdateCustomerCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUpdateCustomerCompleted);
             }
+            // Index 0 carries the customer. OnBeginUpdateCustomer casts it back to Customers, and
+            // a null customer passes through that cast unchanged.
             base.InvokeAsync(this.onBeginUpdateCustomerDelegate, new object[] {
                         customer}, this.onEndUpdateCustomerDelegate, this.onUpdateCustomerCompletedDelegate, userState);
         }
@@ -341,6 +521,7 @@ namespace SilverlightApp2.WCFService {
         /// <summary>
         /// Same pattern as EndUpdateCustomer. The result is only as meaningful as the service makes
         /// it.
+        /// Unwraps the bool from InsertCustomerResult in the same way as update.
         /// </summary>
         private bool EndInsertCustomer(System.IAsyncResult result) {
             InsertCustomerResponse retVal = ((IServiceCustomers)(this)).EndInsertCustomer(result);
@@ -379,6 +560,8 @@ namespace SilverlightApp2.WCFService {
             if ((this.onInsertCustomerCompletedDelegate == null)) {
                 this.onInsertCustomerCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnInsertCustomerCompleted);
             }
+            // Same contract as UpdateCustomerAsync: OnBeginInsertCustomer reads the customer back
+            // from index 0.
             base.InvokeAsync(this.onBeginInsertCustomerDelegate, new object[] {
                         customer}, this.onEndInsertCustomerDelegate, this.onInsertCustomerCompletedDelegate, userState);
         }
@@ -399,6 +582,8 @@ namespace SilverlightApp2.WCFService {
         /// <summary>
         /// Calls the explicit interface member because no private BeginDeleteCustomer overload
         /// exists for this operation.
+        /// Calls the interface directly with the bare int, because this operation has no request
+        /// wrapper to build.
         /// </summary>
         private System.IAsyncResult OnBeginDeleteCustomer(object[] inValues, System.AsyncCallback callback, object asyncState) {
             int customerID = ((int)(inValues[0]));
@@ -406,6 +591,8 @@ namespace SilverlightApp2.WCFService {
         }
         
         private object[] OnEndDeleteCustomer(System.IAsyncResult result) {
+            // Reads the bool straight from the interface, since no response wrapper exists to
+            // unwrap.
             bool retVal = ((IServiceCustomers)(this)).EndDeleteCustomer(result);
             return new object[] {
                     retVal};
@@ -432,6 +619,7 @@ namespace SilverlightApp2.WCFService {
             if ((this.onDeleteCustomerCompletedDelegate == null)) {
                 this.onDeleteCustomerCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDeleteCustomerCompleted);
             }
+            // OnBeginDeleteCustomer unboxes index 0 as an int.
             base.InvokeAsync(this.onBeginDeleteCustomerDelegate, new object[] {
                         customerID}, this.onEndDeleteCustomerDelegate, this.onDeleteCustomerCompletedDelegate, userState);
         }
@@ -457,6 +645,8 @@ namespace SilverlightApp2.WCFService {
         /// <summary>
         /// The array may be empty or null depending on what the service returns. Handlers should
         /// check for both before use.
+        /// Returns the array as carried in the response, which may be empty or null; this code adds
+        /// no check for either case.
         /// </summary>
         private Customers[] EndFindCustomers(System.IAsyncResult result) {
             FindCustomersResponse retVal = ((IServiceCustomers)(this)).EndFindCustomers(result);
@@ -495,6 +685,9 @@ namespace SilverlightApp2.WCFService {
             if ((this.onFindCustomersCompletedDelegate == null)) {
                 this.onFindCustomersCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnFindCustomersCompleted);
             }
+            // A null search value is allowed through here. The cast to string in
+            // OnBeginFindCustomers accepts null, so what an empty or null value does is decided by
+            // the service.
             base.InvokeAsync(this.onBeginFindCustomersDelegate, new object[] {
                         value}, this.onEndFindCustomersDelegate, this.onFindCustomersCompletedDelegate, userState);
         }
@@ -622,6 +815,9 @@ namespace SilverlightApp2.WCFService {
         /// implicitly.
         /// </summary>
         private System.IAsyncResult OnBeginOpen(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            // The cast to ICommunicationObject calls the explicit interface open on this client.
+            // The client opens itself asynchronously through the same InvokeAsync path as the
+            // service calls.
             return ((System.ServiceModel.ICommunicationObject)(this)).BeginOpen(callback, asyncState);
         }
         
@@ -631,12 +827,16 @@ namespace SilverlightApp2.WCFService {
         /// </summary>
         private object[] OnEndOpen(System.IAsyncResult result) {
             ((System.ServiceModel.ICommunicationObject)(this)).EndOpen(result);
+            // Open produces no value, so the results are null. OnOpenCompleted builds a plain
+            // AsyncCompletedEventArgs that carries no results.
             return null;
         }
         
         private void OnOpenCompleted(object state) {
             if ((this.OpenCompleted != null)) {
                 System.ServiceModel.ClientBase<IServiceCustomers>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IServiceCustomers>.InvokeAsyncCompletedEventArgs)(state));
+                // Only the error, cancellation flag and user state are reported, because opening
+                // produces no results.
                 this.OpenCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
@@ -663,11 +863,14 @@ namespace SilverlightApp2.WCFService {
         /// instance is not reused for further calls.
         /// </summary>
         private System.IAsyncResult OnBeginClose(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            // Closes the client itself through the interface, mirroring OnBeginOpen.
             return ((System.ServiceModel.ICommunicationObject)(this)).BeginClose(callback, asyncState);
         }
         
         private object[] OnEndClose(System.IAsyncResult result) {
             ((System.ServiceModel.ICommunicationObject)(this)).EndClose(result);
+            // Close likewise yields no results, and OnCloseCompleted uses a plain
+            // AsyncCompletedEventArgs.
             return null;
         }
         
@@ -699,6 +902,8 @@ namespace SilverlightApp2.WCFService {
         /// The base class calls this to create the channel. It returns the nested channel class,
         /// which routes each interface method by operation name instead of generating a proxy at
         /// runtime.
+        /// Replaces the default channel with the hand-written one below, so every call through
+        /// base.Channel goes through BeginInvoke and EndInvoke by operation name.
         /// </summary>
         protected override IServiceCustomers CreateChannel() {
             return new ServiceCustomersClientChannel(this);
@@ -718,6 +923,7 @@ namespace SilverlightApp2.WCFService {
             public System.IAsyncResult BeginGetBlankCustomer(GetBlankCustomerRequest request, System.AsyncCallback callback, object asyncState) {
                 // A single slot holds the whole request message, since the contract passes the
                 // request as one wrapped parameter.
+                // One-element argument array holding the whole request message.
                 object[] _args = new object[1];
                 _args[0] = request;
                 System.IAsyncResult _result = base.BeginInvoke("GetBlankCustomer", _args, callback, asyncState);
@@ -727,6 +933,8 @@ namespace SilverlightApp2.WCFService {
             public GetBlankCustomerResponse EndGetBlankCustomer(System.IAsyncResult result) {
                 // An empty array is used because these operations have no out or ref parameters to
                 // fill in. The return value comes back from EndInvoke.
+                // EndInvoke gets an empty array because every operation here returns its value as
+                // the result and has no out or ref parameters to fill.
                 object[] _args = new object[0];
                 // The cast assumes EndInvoke returns the response type for this operation. A
                 // service fault is thrown from EndInvoke before the cast is reached.
@@ -777,6 +985,8 @@ namespace SilverlightApp2.WCFService {
                 object[] _args = new object[1];
                 // Here the int is placed directly into the slot, because DeleteCustomer takes an
                 // unwrapped parameter.
+                // The int is boxed into the argument array as it is, with no request object around
+                // it.
                 _args[0] = customerID;
                 System.IAsyncResult _result = base.BeginInvoke("DeleteCustomer", _args, callback, asyncState);
                 return _result;
@@ -786,6 +996,10 @@ namespace SilverlightApp2.WCFService {
                 object[] _args = new object[0];
                 // Unboxing requires the returned object to be a boxed bool; a null return would
                 // throw at this cast.
+                // DeleteCustomer is the only operation with no wrapping request or response
+                // message: the id goes on the wire as a bare int and the result comes back as a
+                // bare bool. That is why the outer client has no private BeginDeleteCustomer or
+                // EndDeleteCustomer helpers.
                 bool _result = ((bool)(base.EndInvoke("DeleteCustomer", _args, result)));
                 return _result;
             }

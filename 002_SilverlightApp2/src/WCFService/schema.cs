@@ -5,6 +5,8 @@ namespace SilverlightApp2.WCFService {
     /// <summary>
     /// The XmlType namespace must match the namespace the server writes for this enum, or
     /// XmlSerializer will not map the element to this type.
+    /// Member names are what the XML serializer writes and reads, so renaming a member changes the
+    /// wire value and breaks the exchange with the service.
     /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/System.Reflection.Cache")]
     public enum CacheObjType
@@ -28,6 +30,8 @@ namespace SilverlightApp2.WCFService {
     /// <summary>
     /// Members are serialized by name, so reordering them is harmless on the wire but renaming them
     /// is not.
+    /// The XML namespace must match the one the service emits for this type, or values will not map
+    /// to this enum when read.
     /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/Akal.QuickObjects.ObjectBase")]
     public enum CaseTypes
@@ -48,6 +52,8 @@ namespace SilverlightApp2.WCFService {
     /// Each operation uses the Begin/End async pattern (AsyncPattern=true). Every Begin call must
     /// be paired with the matching End call, which returns the reply or throws any fault raised by
     /// the call.
+    /// The Action and ReplyAction strings on each operation must match the service's own contract;
+    /// changing one makes the call fail to dispatch.
     /// </summary>
     [System.ServiceModel.ServiceContractAttribute()]
     public interface IServiceCustomers
@@ -58,6 +64,8 @@ namespace SilverlightApp2.WCFService {
         /// XmlSerializer rather than the DataContract serializer. The ServiceKnownType entries let
         /// derived types such as DatabaseObject and MemberInfo be deserialized where a base type is
         /// declared.
+        /// XmlSerializerFormat makes each operation use XmlSerializer rather than
+        /// DataContractSerializer, which is why the enums carry XmlType attributes.
         /// </summary>
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IServiceCustomers/GetBlankCustomer", ReplyAction="http://tempuri.org/IServiceCustomers/GetBlankCustomerResponse")]
         [System.ServiceModel.XmlSerializerFormat()]
@@ -67,6 +75,10 @@ namespace SilverlightApp2.WCFService {
         
         GetBlankCustomerResponse EndGetBlankCustomer(System.IAsyncResult result);
         
+        /// <summary>
+        /// MemberInfo and DatabaseObject are declared as known types so that instances of these
+        /// types inside a message can be serialized and deserialized.
+        /// </summary>
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IServiceCustomers/GetCustomer", ReplyAction="http://tempuri.org/IServiceCustomers/GetCustomerResponse")]
         [System.ServiceModel.XmlSerializerFormat()]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(DatabaseObject))]
@@ -94,6 +106,8 @@ namespace SilverlightApp2.WCFService {
         /// <summary>
         /// This operation passes the raw customerID instead of a request wrapper, and its End
         /// method returns the bool result directly.
+        /// This call takes a bare customer ID, not a request wrapper, and its End method returns a
+        /// bool, not a response object.
         /// </summary>
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IServiceCustomers/DeleteCustomer", ReplyAction="http://tempuri.org/IServiceCustomers/DeleteCustomerResponse")]
         [System.ServiceModel.XmlSerializerFormat()]
@@ -101,6 +115,9 @@ namespace SilverlightApp2.WCFService {
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(MemberInfo))]
         System.IAsyncResult BeginDeleteCustomer(int customerID, System.AsyncCallback callback, object asyncState);
         
+        /// <summary>
+        /// Each End method must be given the IAsyncResult returned by its matching Begin call.
+        /// </summary>
         bool EndDeleteCustomer(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IServiceCustomers/FindCustomers", ReplyAction="http://tempuri.org/IServiceCustomers/FindCustomersResponse")]
@@ -137,6 +154,7 @@ namespace SilverlightApp2.WCFService {
     /// <summary>
     /// The enums below share the server's ObjectBase schema namespace, so changing the Namespace on
     /// any one of them stops it matching the server's type.
+    /// Numeric values start at zero, so a field left at its default reads as None.
     /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/Akal.QuickObjects.ObjectBase")]
     public enum ObjectModes
@@ -168,6 +186,9 @@ namespace SilverlightApp2.WCFService {
         All,
     }
     
+    /// <summary>
+    /// Value = 0 is the default, so an unset SearchModes field means Value.
+    /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/Akal.QuickObjects.ObjectBase")]
     public enum SearchModes
     {
@@ -185,6 +206,10 @@ namespace SilverlightApp2.WCFService {
         Descending,
     }
     
+    /// <summary>
+    /// Flags enum: values are powers of two so they can be OR-ed, e.g. OnSelect | OnSave = 5. There
+    /// is no zero member, so a value of 0 has no name here.
+    /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/Akal.QuickObjects.ObjectBase")]
     [System.FlagsAttribute()]
     public enum TranslateTimeZoneModes
@@ -199,6 +224,9 @@ namespace SilverlightApp2.WCFService {
     }
 
     
+    /// <summary>
+    /// Xml = 0 is the default storage type for a field left unset.
+    /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://schemas.datacontract.org/2004/07/Akal.QuickObjects.ObjectBase")]
     public enum XmlFieldStorageTypes
     {
