@@ -949,7 +949,7 @@ public BusinessObjectList<Orders> GenericList
             }
 
             return CreateJoin("SalesPersonID_Users_Parent", SalesPersonID,
-                      _SalesPersonID_Users_Parent.UserID, _SalesPersonID_Users_Parent, joinType, RelationshipTypes.ChildRelationship);
+                      _SalesPersonID_Users_Parent.UserID, _SalesPersonID_Users_Parent, joinType, RelationshipTypes.ParentRelationship);
             }
             
             public virtual Join Join_CustomerID_Customers_Parent()
@@ -965,7 +965,7 @@ public BusinessObjectList<Orders> GenericList
             }
 
             return CreateJoin("CustomerID_Customers_Parent", CustomerID,
-                      _CustomerID_Customers_Parent.CustomerID, _CustomerID_Customers_Parent, joinType, RelationshipTypes.ChildRelationship);
+                      _CustomerID_Customers_Parent.CustomerID, _CustomerID_Customers_Parent, joinType, RelationshipTypes.ParentRelationship);
             }
             
             public virtual Join Join_OrderID_OrderItems_Child()
@@ -984,7 +984,7 @@ public BusinessObjectList<Orders> GenericList
             // items, an inner join can repeat the order row once per item and drops orders that
             // have no items.
             return CreateJoin("OrderID_OrderItems_Child", OrderID,
-                      _OrderID_OrderItems_Child.OrderID, _OrderID_OrderItems_Child, joinType, RelationshipTypes.ParentRelationship);
+                      _OrderID_OrderItems_Child.OrderID, _OrderID_OrderItems_Child, joinType, RelationshipTypes.ChildRelationship);
             }
             
 }

@@ -153,6 +153,15 @@ namespace SilverlightApp2.WCFService {
         /// and then reused, so repeated calls do not allocate new delegates. They are never reset
         /// once set.
         /// </summary>
+        /// <summary>
+        /// Mono's ClientBase runs the completion callback on the I/O thread; this posts it through
+        /// the synchronization context captured when the call started, as the Silverlight runtime does.
+        /// </summary>
+        private new void InvokeAsync(System.ServiceModel.ClientBase<IServiceCustomers>.BeginOperationDelegate beginOperationDelegate, object[] inValues, System.ServiceModel.ClientBase<IServiceCustomers>.EndOperationDelegate endOperationDelegate, System.Threading.SendOrPostCallback operationCompletedCallback, object userState) {
+            System.ComponentModel.AsyncOperation operation = System.ComponentModel.AsyncOperationManager.CreateOperation(userState);
+            base.InvokeAsync(beginOperationDelegate, inValues, endOperationDelegate, state => operation.PostOperationCompleted(operationCompletedCallback, state), userState);
+        }
+
         private System.ServiceModel.ClientBase<IServiceCustomers>.BeginOperationDelegate onBeginGetBlankCustomerDelegate;
 
         private System.ServiceModel.ClientBase<IServiceCustomers>.EndOperationDelegate onEndGetBlankCustomerDelegate;
@@ -366,7 +375,7 @@ namespace SilverlightApp2.WCFService {
             }
             // Passing null as the argument array matches OnBeginGetBlankCustomer, which never
             // reads it.
-            base.InvokeAsync(this.onBeginGetBlankCustomerDelegate, null, this.onEndGetBlankCustomerDelegate, this.onGetBlankCustomerCompletedDelegate, userState);
+            this.InvokeAsync(this.onBeginGetBlankCustomerDelegate, null, this.onEndGetBlankCustomerDelegate, this.onGetBlankCustomerCompletedDelegate, userState);
         }
         
         System.IAsyncResult IServiceCustomers.BeginGetCustomer(GetCustomerRequest request, System.AsyncCallback callback, object asyncState) {
@@ -436,7 +445,7 @@ namespace SilverlightApp2.WCFService {
             // customerID is boxed into the argument array here and unboxed in OnBeginGetCustomer.
             // InvokeAsync passes this array to OnBeginGetCustomer, which reads element 0 back as
             // an int. The order and types here must match that unpacking, or the cast there fails.
-            base.InvokeAsync(this.onBeginGetCustomerDelegate, new object[] {
+            this.InvokeAsync(this.onBeginGetCustomerDelegate, new object[] {
                         customerID}, this.onEndGetCustomerDelegate, this.onGetCustomerCompletedDelegate, userState);
         }
         
@@ -500,7 +509,7 @@ namespace SilverlightApp2.WCFService {
             }
             // Index 0 carries the customer. OnBeginUpdateCustomer casts it back to Customers, and
             // a null customer passes through that cast unchanged.
-            base.InvokeAsync(this.onBeginUpdateCustomerDelegate, new object[] {
+            this.InvokeAsync(this.onBeginUpdateCustomerDelegate, new object[] {
                         customer}, this.onEndUpdateCustomerDelegate, this.onUpdateCustomerCompletedDelegate, userState);
         }
         
@@ -562,7 +571,7 @@ namespace SilverlightApp2.WCFService {
             }
             // Same contract as UpdateCustomerAsync: OnBeginInsertCustomer reads the customer back
             // from index 0.
-            base.InvokeAsync(this.onBeginInsertCustomerDelegate, new object[] {
+            this.InvokeAsync(this.onBeginInsertCustomerDelegate, new object[] {
                         customer}, this.onEndInsertCustomerDelegate, this.onInsertCustomerCompletedDelegate, userState);
         }
         
@@ -620,7 +629,7 @@ namespace SilverlightApp2.WCFService {
                 this.onDeleteCustomerCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDeleteCustomerCompleted);
             }
             // OnBeginDeleteCustomer unboxes index 0 as an int.
-            base.InvokeAsync(this.onBeginDeleteCustomerDelegate, new object[] {
+            this.InvokeAsync(this.onBeginDeleteCustomerDelegate, new object[] {
                         customerID}, this.onEndDeleteCustomerDelegate, this.onDeleteCustomerCompletedDelegate, userState);
         }
         
@@ -688,7 +697,7 @@ namespace SilverlightApp2.WCFService {
             // A null search value is allowed through here. The cast to string in
             // OnBeginFindCustomers accepts null, so what an empty or null value does is decided by
             // the service.
-            base.InvokeAsync(this.onBeginFindCustomersDelegate, new object[] {
+            this.InvokeAsync(this.onBeginFindCustomersDelegate, new object[] {
                         value}, this.onEndFindCustomersDelegate, this.onFindCustomersCompletedDelegate, userState);
         }
         
@@ -746,7 +755,7 @@ namespace SilverlightApp2.WCFService {
             if ((this.onFindCustomersXmlCompletedDelegate == null)) {
                 this.onFindCustomersXmlCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnFindCustomersXmlCompleted);
             }
-            base.InvokeAsync(this.onBeginFindCustomersXmlDelegate, new object[] {
+            this.InvokeAsync(this.onBeginFindCustomersXmlDelegate, new object[] {
                         value}, this.onEndFindCustomersXmlDelegate, this.onFindCustomersXmlCompletedDelegate, userState);
         }
         
@@ -806,7 +815,7 @@ namespace SilverlightApp2.WCFService {
             if ((this.onFindSLBugWithListCompletedDelegate == null)) {
                 this.onFindSLBugWithListCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnFindSLBugWithListCompleted);
             }
-            base.InvokeAsync(this.onBeginFindSLBugWithListDelegate, null, this.onEndFindSLBugWithListDelegate, this.onFindSLBugWithListCompletedDelegate, userState);
+            this.InvokeAsync(this.onBeginFindSLBugWithListDelegate, null, this.onEndFindSLBugWithListDelegate, this.onFindSLBugWithListCompletedDelegate, userState);
         }
         
         /// <summary>
@@ -855,7 +864,7 @@ namespace SilverlightApp2.WCFService {
             if ((this.onOpenCompletedDelegate == null)) {
                 this.onOpenCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnOpenCompleted);
             }
-            base.InvokeAsync(this.onBeginOpenDelegate, null, this.onEndOpenDelegate, this.onOpenCompletedDelegate, userState);
+            this.InvokeAsync(this.onBeginOpenDelegate, null, this.onEndOpenDelegate, this.onOpenCompletedDelegate, userState);
         }
         
         /// <summary>
@@ -895,7 +904,7 @@ namespace SilverlightApp2.WCFService {
             if ((this.onCloseCompletedDelegate == null)) {
                 this.onCloseCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCloseCompleted);
             }
-            base.InvokeAsync(this.onBeginCloseDelegate, null, this.onEndCloseDelegate, this.onCloseCompletedDelegate, userState);
+            this.InvokeAsync(this.onBeginCloseDelegate, null, this.onEndCloseDelegate, this.onCloseCompletedDelegate, userState);
         }
         
         /// <summary>

@@ -51,9 +51,13 @@ namespace Akal.QuickObjects.DBLibrary
             }
         }
 
+        private static readonly object factoryLock = new object();
+
+        /// <summary>One thread at a time: Mono's DbProviderFactories fails now and then when asked
+        /// from several threads at once.</summary>
         private static DbProviderFactory Factory
         {
-            get { return DbProviderFactories.GetFactory(Settings.ProviderName); }
+            get { lock (factoryLock) return DbProviderFactories.GetFactory(Settings.ProviderName); }
         }
 
         public IDataParameter GetNewParameterInstance()

@@ -31,8 +31,8 @@ namespace Akal.QuickObjects.ObjectBase
         IEnumerator IEnumerable.GetEnumerator() { return items.GetEnumerator(); }
 
         Type IQueryable.ElementType { get { return Queries.ElementType(this); } }
-        Expression IQueryable.Expression { get { return Expression.Constant(this); } }
-        IQueryProvider IQueryable.Provider { get { return Queries.Provider(this); } }
+        Expression IQueryable.Expression { get { return Queries.Query(this).Expression; } }
+        IQueryProvider IQueryable.Provider { get { return Queries.Query(this).Provider; } }
     }
 
     public class BusinessObjectList<T> : List<T> where T : BaseBusinessObject
@@ -68,10 +68,14 @@ namespace Akal.QuickObjects.ObjectBase
             return source.GetType();
         }
 
-        internal static IQueryProvider Provider(IEnumerable source)
+        /// <summary>An EnumerableQuery over source's items: its Expression names that query, so that
+        /// its provider runs Queryable's operators as Enumerable's. The items pass through OfType, as
+        /// an EnumerableQuery over an IQueryable source would call Queryable again.</summary>
+        internal static IQueryable Query(IEnumerable source)
         {
-            Type queryType = typeof(EnumerableQuery<>).MakeGenericType(ElementType(source));
-            return (IQueryProvider)Activator.CreateInstance(queryType, source);
+            Type type = ElementType(source);
+            object items = typeof(Enumerable).GetMethod("OfType").MakeGenericMethod(type).Invoke(null, new object[] { source });
+            return (IQueryable)Activator.CreateInstance(typeof(EnumerableQuery<>).MakeGenericType(type), items);
         }
     }
 }

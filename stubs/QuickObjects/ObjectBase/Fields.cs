@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
+using System.Xml.Serialization;
 using Akal.QuickObjects.ObjectBase.Validators;
 
 namespace Akal.QuickObjects.ObjectBase
@@ -19,6 +20,8 @@ namespace Akal.QuickObjects.ObjectBase
     /// <summary>A column of a business object: its name, its value (or IsNull), and whether it is
     /// used in searches and saves.</summary>
     [DataContract(Namespace = BaseField.Namespace)]
+    [XmlInclude(typeof(Int32Field)), XmlInclude(typeof(DecimalField)), XmlInclude(typeof(StringField))]
+    [XmlInclude(typeof(DateTimeField)), XmlInclude(typeof(BinaryField)), XmlInclude(typeof(BooleanField))]
     public abstract class BaseField
     {
         public const string Namespace = "http://schemas.akaltech.com/QuickObjects.ObjectBase.3.5";
@@ -67,8 +70,9 @@ namespace Akal.QuickObjects.ObjectBase
         [DataMember] public bool Visible { get { return visible; } set { visible = value; } }
         [DataMember] public bool IsNull { get { return isNull; } set { isNull = value; } }
 
-        public BaseBusinessObject BusinessObject { get; set; }
+        [XmlIgnore] public BaseBusinessObject BusinessObject { get; set; }
 
+        [XmlIgnore]
         public List<BaseValidator> Validators
         {
             get
@@ -88,6 +92,7 @@ namespace Akal.QuickObjects.ObjectBase
         }
 
         /// <summary>The value as an object, null when IsNull.</summary>
+        [XmlIgnore]
         public object ObjectValue
         {
             get { return IsNull ? null : GetValue(); }

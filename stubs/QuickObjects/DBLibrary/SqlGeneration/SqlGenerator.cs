@@ -31,7 +31,8 @@ namespace Akal.QuickObjects.DBLibrary.SqlGeneration
         }
 
         /// <summary>SELECT of the visible fields; with byKey, the row of the primary key, else the
-        /// rows that match the fields that carry search values and the object's joins.</summary>
+        /// rows that match the fields that carry search values and the object's joins. An object that
+        /// maps no field reads all columns.</summary>
         public static SqlStatement Select(BaseBusinessObject obj, bool byKey)
         {
             SqlStatement statement = new SqlStatement();
@@ -39,14 +40,16 @@ namespace Akal.QuickObjects.DBLibrary.SqlGeneration
             string columns = string.Join(", ", obj.Fields.Where(f => f.Visible)
                 .Select(f => table + "." + Quote(f.Name) + " AS " + Quote(f.GetResultSetName())));
             string where = byKey ? KeyCondition(obj, table, statement) : SearchCondition(obj, table, statement);
-            statement.Text = "SELECT " + columns + " FROM " + table + (where.Length > 0 ? " WHERE " + where : "");
+            statement.Text = "SELECT " + (columns.Length > 0 ? columns : "*") + " FROM " + table + (where.Length > 0 ? " WHERE " + where : "");
             return statement;
         }
 
+        /// <summary>The primary key's row; no row (FALSE) for an object without a key.</summary>
         private static string KeyCondition(BaseBusinessObject obj, string table, SqlStatement statement)
         {
-            return string.Join(" AND ", obj.PrimaryKeyFields
+            string key = string.Join(" AND ", obj.PrimaryKeyFields
                 .Select(f => table + "." + Quote(f.Name) + " = " + AddParameter(obj, statement, f.ObjectValue)));
+            return key.Length > 0 ? key : "FALSE";
         }
 
         private static string SearchCondition(BaseBusinessObject obj, string table, SqlStatement statement)
@@ -75,11 +78,12 @@ namespace Akal.QuickObjects.DBLibrary.SqlGeneration
             return where.ToString();
         }
 
-        /// <summary>INSERT of the fields that may be saved.</summary>
+        /// <summary>INSERT of the fields that may be saved; null when none may be.</summary>
         public static SqlStatement Insert(BaseBusinessObject obj)
         {
             SqlStatement statement = new SqlStatement();
             List<BaseField> fields = obj.Fields.Where(f => f.AllowSave).ToList();
+            if (fields.Count == 0) return null;
             statement.Text = "INSERT INTO " + Quote(obj.TableName) + " (" + string.Join(", ", fields.Select(f => Quote(f.Name)))
                 + ") VALUES (" + string.Join(", ", fields.Select(f => AddParameter(obj, statement, f.ObjectValue))) + ")";
             return statement;
