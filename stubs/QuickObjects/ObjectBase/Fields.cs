@@ -227,6 +227,10 @@ namespace Akal.QuickObjects.ObjectBase
             set { this.value = value; ValueChanged(value != null); }
         }
 
+        /// <summary>A value that arrives is not null, whatever IsNull came with it.</summary>
+        [OnDeserialized]
+        private void OnValueDeserialized(StreamingContext context) { if (value != null) IsNull = false; }
+
         protected override object GetValue() { return value; }
         protected override void SetValue(object v) { Value = Convert.ToString(v); }
 
@@ -258,6 +262,10 @@ namespace Akal.QuickObjects.ObjectBase
             get { return value; }
             set { this.value = value; ValueChanged(value != null); }
         }
+
+        /// <summary>A value that arrives is not null, whatever IsNull came with it.</summary>
+        [OnDeserialized]
+        private void OnValueDeserialized(StreamingContext context) { if (value != null) IsNull = false; }
 
         protected override object GetValue() { return value; }
         protected override void SetValue(object v) { Value = (byte[])v; }

@@ -1,0 +1,129 @@
+using System;
+using System.ComponentModel;
+using System.Threading.Tasks;
+using SilverlightApp2.WCFService;
+using SilverlightHost;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The client's proxy, and the page's buttons through the host, against the running service.</summary>
+    public class ClientTests
+    {
+        static T Call<T>(Action<ServiceCustomersClient, EventHandler<T>> start) where T : AsyncCompletedEventArgs
+        {
+            TaskCompletionSource<T> done = new TaskCompletionSource<T>();
+            start(new ServiceCustomersClient(), (sender, e) => done.SetResult(e));
+            Assert.True(done.Task.Wait(30000));
+            Assert.Null(done.Task.Result.Error);
+            return done.Task.Result;
+        }
+
+        static int Insert(string first, string last)
+        {
+            BusinessLogic.Customers c = new BusinessLogic.Customers();
+            c.FirstName.Value = first;
+            c.LastName.Value = last;
+            Assert.True(c.Insert());
+            return c.CustomerID.Value;
+        }
+
+        static BusinessLogic.Customers Load(int id)
+        {
+            BusinessLogic.Customers c = new BusinessLogic.Customers();
+            c.CustomerID.Value = id;
+            c.Load();
+            return c;
+        }
+
+        static string Tag() { return Guid.NewGuid().ToString("N").Substring(0, 8); }
+
+        [Fact]
+        public void ProxyGetsUpdatesFindsAndDeletesCustomers()
+        {
+            string tag = Tag();
+            int id = Insert("Ann" + tag, "Lee");
+            Customers customer = Call<GetCustomerCompletedEventArgs>((c, h) => { c.GetCustomerCompleted += h; c.GetCustomerAsync(id); }).Result;
+            Assert.Equal("Ann" + tag, customer.FirstName.Value);
+
+            customer.FirstName.UseInSave = true;
+            customer.FirstName.Value = "Bea" + tag;
+            Assert.True(Call<UpdateCustomerCompletedEventArgs>((c, h) => { c.UpdateCustomerCompleted += h; c.UpdateCustomerAsync(customer); }).Result);
+            Assert.Equal("Bea" + tag, Load(id).FirstName.Value);
+
+            Customers[] all = Call<FindCustomersCompletedEventArgs>((c, h) => { c.FindCustomersCompleted += h; c.FindCustomersAsync(null); }).Result;
+            Assert.Contains(all, c => c.CustomerID.Value == id && c.LastName.Value == "Lee");
+            string xml = Call<FindCustomersXmlCompletedEventArgs>((c, h) => { c.FindCustomersXmlCompleted += h; c.FindCustomersXmlAsync(null); }).Result;
+            Assert.Contains("<FirstName>Bea" + tag + "</FirstName>", xml);
+            Assert.Equal(new[] { "hello1", "hello2" }, Call<FindSLBugWithListCompletedEventArgs>((c, h) => { c.FindSLBugWithListCompleted += h; c.FindSLBugWithListAsync(); }).Result);
+
+            Assert.True(Call<DeleteCustomerCompletedEventArgs>((c, h) => { c.DeleteCustomerCompleted += h; c.DeleteCustomerAsync(id); }).Result);
+            Assert.False(Load(id).IsLoaded);
+        }
+
+        [Fact]
+        public void ProxyInsertsABlankCustomer()
+        {
+            string tag = Tag();
+            Customers blank = Call<GetBlankCustomerCompletedEventArgs>((c, h) => { c.GetBlankCustomerCompleted += h; c.GetBlankCustomerAsync(); }).Result;
+            blank.FirstName.Value = "Cy" + tag;
+            blank.LastName.Value = "Dunn";
+            Assert.True(Call<InsertCustomerCompletedEventArgs>((c, h) => { c.InsertCustomerCompleted += h; c.InsertCustomerAsync(blank); }).Result);
+            BusinessLogic.Customers found = new BusinessLogic.Customers();
+            found.ObjectMode = Akal.QuickObjects.ObjectBase.ObjectModes.Search;
+            found.FirstName.Value = "Cy" + tag;
+            Assert.True(found.Find());
+        }
+
+        static PluginHost Start()
+        {
+            PluginHost host = new PluginHost();
+            host.Start();
+            return host;
+        }
+
+        [Fact]
+        public void PageGetsAndUpdatesACustomer()
+        {
+            string tag = Tag();
+            int id = Insert("Ann" + tag, "Lee");
+            PluginHost host = Start();
+            host.Set("TextBox_CustomerID", id.ToString());
+            host.Click("Button_GetCustomer");
+            Assert.True(host.Wait());
+            Assert.Equal("Ann" + tag + " Lee", host.Message);
+
+            host.Set("TextBox_LastName", "");
+            host.Click("Button_UpdateCustomer");
+            Assert.False(host.Wait(1000));
+            Assert.Equal("Ann" + tag + " Lee", host.Message);
+
+            host.Set("TextBox_FirstName", "Bea" + tag);
+            host.Set("TextBox_LastName", "Moss");
+            host.Click("Button_UpdateCustomer");
+            Assert.True(host.Wait());
+            Assert.Equal("Customer Updated? True", host.Message);
+            Assert.Equal("Moss", Load(id).LastName.Value);
+            host.Stop();
+        }
+
+        [Fact]
+        public void PageAppendsAllCustomersTheirXmlAndTheStringList()
+        {
+            string tag = Tag();
+            Insert("Ann" + tag, "Lee");
+            PluginHost host = Start();
+            host.Click("Button_GetAllCustomers");
+            Assert.True(host.Wait());
+            Assert.Contains(Environment.NewLine + "Ann" + tag + " Lee", host.Message);
+            host.Click("Button_GetAllCustomersXml");
+            Assert.True(host.Wait());
+            Assert.Contains("********************* Customers ************* ", host.Message);
+            Assert.Contains(Environment.NewLine + "FirstName = Ann" + tag, host.Message);
+            host.Click("Button_GetStringList");
+            Assert.True(host.Wait());
+            Assert.EndsWith(Environment.NewLine + "hello1" + Environment.NewLine + "hello2", host.Message);
+            host.Stop();
+        }
+    }
+}
