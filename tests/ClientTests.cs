@@ -19,37 +19,18 @@ namespace Tests
             return done.Task.Result;
         }
 
-        static int Insert(string first, string last)
-        {
-            BusinessLogic.Customers c = new BusinessLogic.Customers();
-            c.FirstName.Value = first;
-            c.LastName.Value = last;
-            Assert.True(c.Insert());
-            return c.CustomerID.Value;
-        }
-
-        static BusinessLogic.Customers Load(int id)
-        {
-            BusinessLogic.Customers c = new BusinessLogic.Customers();
-            c.CustomerID.Value = id;
-            c.Load();
-            return c;
-        }
-
-        static string Tag() { return Guid.NewGuid().ToString("N").Substring(0, 8); }
-
         [Fact]
         public void ProxyGetsUpdatesFindsAndDeletesCustomers()
         {
-            string tag = Tag();
-            int id = Insert("Ann" + tag, "Lee");
+            string tag = Rows.Tag();
+            int id = Rows.CustomerID("Ann" + tag, "Lee");
             Customers customer = Call<GetCustomerCompletedEventArgs>((c, h) => { c.GetCustomerCompleted += h; c.GetCustomerAsync(id); }).Result;
             Assert.Equal("Ann" + tag, customer.FirstName.Value);
 
             customer.FirstName.UseInSave = true;
             customer.FirstName.Value = "Bea" + tag;
             Assert.True(Call<UpdateCustomerCompletedEventArgs>((c, h) => { c.UpdateCustomerCompleted += h; c.UpdateCustomerAsync(customer); }).Result);
-            Assert.Equal("Bea" + tag, Load(id).FirstName.Value);
+            Assert.Equal("Bea" + tag, Rows.Load<BusinessLogic.Customers>(id).FirstName.Value);
 
             Customers[] all = Call<FindCustomersCompletedEventArgs>((c, h) => { c.FindCustomersCompleted += h; c.FindCustomersAsync(null); }).Result;
             Assert.Contains(all, c => c.CustomerID.Value == id && c.LastName.Value == "Lee");
@@ -58,13 +39,13 @@ namespace Tests
             Assert.Equal(new[] { "hello1", "hello2" }, Call<FindSLBugWithListCompletedEventArgs>((c, h) => { c.FindSLBugWithListCompleted += h; c.FindSLBugWithListAsync(); }).Result);
 
             Assert.True(Call<DeleteCustomerCompletedEventArgs>((c, h) => { c.DeleteCustomerCompleted += h; c.DeleteCustomerAsync(id); }).Result);
-            Assert.False(Load(id).IsLoaded);
+            Assert.Null(Rows.Load<BusinessLogic.Customers>(id));
         }
 
         [Fact]
         public void ProxyInsertsABlankCustomer()
         {
-            string tag = Tag();
+            string tag = Rows.Tag();
             Customers blank = Call<GetBlankCustomerCompletedEventArgs>((c, h) => { c.GetBlankCustomerCompleted += h; c.GetBlankCustomerAsync(); }).Result;
             blank.FirstName.Value = "Cy" + tag;
             blank.LastName.Value = "Dunn";
@@ -85,8 +66,8 @@ namespace Tests
         [Fact]
         public void PageGetsAndUpdatesACustomer()
         {
-            string tag = Tag();
-            int id = Insert("Ann" + tag, "Lee");
+            string tag = Rows.Tag();
+            int id = Rows.CustomerID("Ann" + tag, "Lee");
             PluginHost host = Start();
             host.Set("TextBox_CustomerID", id.ToString());
             host.Click("Button_GetCustomer");
@@ -103,15 +84,15 @@ namespace Tests
             host.Click("Button_UpdateCustomer");
             Assert.True(host.Wait());
             Assert.Equal("Customer Updated? True", host.Message);
-            Assert.Equal("Moss", Load(id).LastName.Value);
+            Assert.Equal("Moss", Rows.Load<BusinessLogic.Customers>(id).LastName.Value);
             host.Stop();
         }
 
         [Fact]
         public void PageAppendsAllCustomersTheirXmlAndTheStringList()
         {
-            string tag = Tag();
-            Insert("Ann" + tag, "Lee");
+            string tag = Rows.Tag();
+            Rows.CustomerID("Ann" + tag, "Lee");
             PluginHost host = Start();
             host.Click("Button_GetAllCustomers");
             Assert.True(host.Wait());

@@ -7,20 +7,12 @@ namespace Tests
 {
     public class CustomersTests
     {
-        static int InsertCustomer(string first, string last)
-        {
-            Customers c = new Customers();
-            c.FirstName.Value = first;
-            c.LastName.Value = last;
-            Assert.True(c.Insert());
-            return c.CustomerID.Value;
-        }
 
         [Fact]
         public void CustomerIsInsertedLoadedUpdatedFoundAndDeleted()
         {
             string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
-            int id = InsertCustomer("Ann" + tag, "Lee");
+            int id = Rows.CustomerID("Ann" + tag, "Lee");
 
             Customers loaded = new Customers();
             loaded.CustomerID.Value = id;

@@ -20,30 +20,11 @@ namespace Tests
             return new ChannelFactory<IServiceCustomers>(binding, new EndpointAddress(Site + "/ServiceCustomers.svc")).CreateChannel();
         }
 
-        static string Tag() { return Guid.NewGuid().ToString("N").Substring(0, 8); }
-
-        static int InsertCustomer(string first, string last)
-        {
-            Customers c = new Customers();
-            c.FirstName.Value = first;
-            c.LastName.Value = last;
-            Assert.True(c.Insert());
-            return c.CustomerID.Value;
-        }
-
-        static Customers Load(int id)
-        {
-            Customers c = new Customers();
-            c.CustomerID.Value = id;
-            c.Load();
-            return c;
-        }
-
         [Fact]
         public void GetCustomerReturnsTheRowOrACustomerWithoutValues()
         {
-            string tag = Tag();
-            int id = InsertCustomer("Ann" + tag, "Lee");
+            string tag = Rows.Tag();
+            int id = Rows.CustomerID("Ann" + tag, "Lee");
             Customers c = Client().GetCustomer(id);
             Assert.Equal("Ann" + tag, c.FirstName.Value);
             Assert.Equal("Lee", c.LastName.Value);
@@ -55,15 +36,15 @@ namespace Tests
         [Fact]
         public void UpdateCustomerSavesTheNamesMarkedForSaving()
         {
-            string tag = Tag();
-            int id = InsertCustomer("Ann" + tag, "Lee");
+            string tag = Rows.Tag();
+            int id = Rows.CustomerID("Ann" + tag, "Lee");
             IServiceCustomers client = Client();
             Customers c = client.GetCustomer(id);
             c.FirstName.Value = "Bea" + tag;
             c.FirstName.UseInSave = true;
             c.LastName.Value = "Moss";
             Assert.True(client.UpdateCustomer(c));
-            Customers saved = Load(id);
+            Customers saved = Rows.Load<Customers>(id);
             Assert.Equal("Bea" + tag, saved.FirstName.Value);
             Assert.Equal("Lee", saved.LastName.Value);
         }
@@ -73,7 +54,7 @@ namespace Tests
         {
             IServiceCustomers client = Client();
             Assert.False(client.UpdateCustomer(null));
-            Customers c = client.GetCustomer(InsertCustomer("Ann" + Tag(), "Lee"));
+            Customers c = client.GetCustomer(Rows.CustomerID("Ann" + Rows.Tag(), "Lee"));
             c.FirstName.Value = new string('x', 101);
             c.FirstName.UseInSave = true;
             Assert.False(client.UpdateCustomer(c));
@@ -82,7 +63,7 @@ namespace Tests
         [Fact]
         public void InsertCustomerAddsARow()
         {
-            string tag = Tag();
+            string tag = Rows.Tag();
             Customers c = Client().GetBlankCustomer();
             c.FirstName.Value = "Ann" + tag;
             c.LastName.Value = "Lee";
@@ -93,9 +74,9 @@ namespace Tests
         [Fact]
         public void DeleteCustomerRemovesTheRow()
         {
-            int id = InsertCustomer("Ann" + Tag(), "Lee");
+            int id = Rows.CustomerID("Ann" + Rows.Tag(), "Lee");
             Assert.True(Client().DeleteCustomer(id));
-            Assert.False(Load(id).IsLoaded);
+            Assert.Null(Rows.Load<Customers>(id));
         }
 
         [Fact]
@@ -109,9 +90,9 @@ namespace Tests
         [Fact]
         public void FindCustomersMatchesFirstOrLastNameAndAllForEmpty()
         {
-            string tag = Tag();
-            int first = InsertCustomer("Ann" + tag, "Lee");
-            int last = InsertCustomer("Bea", "Moss" + tag);
+            string tag = Rows.Tag();
+            int first = Rows.CustomerID("Ann" + tag, "Lee");
+            int last = Rows.CustomerID("Bea", "Moss" + tag);
             List<Customers> found = Client().FindCustomers(tag);
             Assert.Equal(new[] { first, last }, found.ConvertAll(c => c.CustomerID.Value));
             Assert.Contains(Client().FindCustomers(""), c => c.CustomerID.Value == last);
@@ -121,8 +102,8 @@ namespace Tests
         [Fact]
         public void FindCustomersXmlGivesTheRowsWithoutPhoto()
         {
-            string tag = Tag();
-            InsertCustomer("Ann" + tag, "Lee");
+            string tag = Rows.Tag();
+            Rows.CustomerID("Ann" + tag, "Lee");
             string xml = Client().FindCustomersXml(tag);
             Assert.Contains("<FirstName>Ann" + tag + "</FirstName>", xml);
             Assert.DoesNotContain("Photo", xml);
@@ -154,8 +135,8 @@ namespace Tests
         [Fact]
         public void AsmxGetCustomerGivesTheFieldsWithTheirValues()
         {
-            string tag = Tag();
-            int id = InsertCustomer("Ann" + tag, "Lee");
+            string tag = Rows.Tag();
+            int id = Rows.CustomerID("Ann" + tag, "Lee");
             string xml = Asmx("GetCustomer", "<GetCustomer xmlns=\"http://tempuri.org/\"><id>" + id + "</id></GetCustomer>");
             Assert.Contains("<Name>FirstName</Name>", xml);
             Assert.Contains("<Value>Ann" + tag + "</Value>", xml);
