@@ -16,9 +16,9 @@ namespace Tests
             byte[] data = { 1, 2, 0, 255 };
             Crud(Rows.User(tag), u => { u.Gender.Value = "F"; u.IsLockedOut.Value = true; u.FP_AttemptCount.Value = 3; u.LastLoginDate.Value = Rows.Date.AddDays(1); });
             Crud(new Roles { RoleName = { Value = "r" + tag } }, r => r.RoleName.Value = "s" + tag);
-            Crud(new UserRoles { UserID = { Value = 1 }, RoleID = { Value = 2 } }, r => r.IsActive.Value = false);
-            Crud(Rows.Order(1, Rows.Date), o => { o.OrderAmount.Value = 99.95m; o.OrderProcessed.Value = true; o.Comments.Value = "c" + tag; o.SalesPersonID.Value = 7; });
-            Crud(new OrderItems { OrderID = { Value = 1 }, ProductID = { Value = 2 }, Quantity = { Value = 3 } }, i => i.ItemAmount.Value = 4.25m);
+            Crud(new UserRoles { UserID = { Value = 0 }, RoleID = { Value = 0 } }, r => r.IsActive.Value = false);
+            Crud(Rows.Order(0, Rows.Date), o => { o.OrderAmount.Value = 99.95m; o.OrderProcessed.Value = true; o.Comments.Value = "c" + tag; o.SalesPersonID.Value = 7; });
+            Crud(new OrderItems { OrderID = { Value = 0 }, ProductID = { Value = 0 }, Quantity = { Value = 3 } }, i => i.ItemAmount.Value = 4.25m);
             Products product = Crud(new Products { ProductName = { Value = "p" + tag } }, p => { p.ProductData.Value = data; p.IsActive.Value = true; });
             Assert.Equal(0m, product.ProductPrice.Value);
             Assert.False(product.IsActive.Value);
@@ -52,10 +52,11 @@ namespace Tests
         [Fact]
         public void ProcessedOrdersFindsTheProcessedOrdersAndHasNoKeyToSaveBy()
         {
-            Orders done = Rows.Order(1, Rows.Date);
+            int customer = Rows.CustomerID("P", Rows.Tag());
+            Orders done = Rows.Order(customer, Rows.Date);
             done.OrderProcessed.Value = true;
             Rows.Saved(done);
-            Orders open = Rows.Saved(Rows.Order(1, Rows.Date));
+            Orders open = Rows.Saved(Rows.Order(customer, Rows.Date));
             ProcessedOrders processed = new ProcessedOrders();
             Assert.True(processed.Find());
             var ids = processed.ResultTable.Rows.Cast<DataRow>().Select(r => (int)r["OrderID"]).ToList();
