@@ -52,6 +52,8 @@ namespace Tests
             date = default(DateTime);
             procedures.GetLastOrderDate(ref n, id, ref date);
             Assert.Equal(last, date);
+            procedures.GetLastOrderDate(none, ref date);
+            Assert.Equal(DateTime.MinValue, date);
             DateTimeField field = new DateTimeField();
             procedures.GetLastOrderDate_WithField(new Int32Field { Value = id }, ref field);
             Assert.Equal(last, field.ObjectValue);

@@ -108,9 +108,16 @@ return;
 
 private void Set_GetLastOrderDate_Params(ref List<IDataParameter> paramList, ref DateTime orderdate)
 {
-// The cast assumes the procedure returned a date. A DBNull output, such as for a customer with no
-// orders, makes this cast throw.
+// A null or DBNull output, such as for a customer with no orders, gives DateTime.MinValue instead
+// of being cast.
+if (GetParameter(ref paramList, GetParameterNameBasedOnDbType("@orderdate")).Value == null || GetParameter(ref paramList, GetParameterNameBasedOnDbType("@orderdate")).Value == DBNull.Value) 
+{
+orderdate = DateTime.MinValue;
+}
+else
+{
 orderdate = (DateTime) GetParameter(ref paramList, GetParameterNameBasedOnDbType("@orderdate")).Value;
+}
 }
 
 private void Set_GetLastOrderDate_Params_WithField(ref List<IDataParameter> paramList, ref DateTimeField orderdate)
