@@ -1,5 +1,9 @@
 using System;
 using System.ComponentModel;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Threading.Tasks;
 using SilverlightApp2.WCFService;
 using SilverlightHost;
@@ -104,6 +108,62 @@ namespace Tests
             host.Click("Button_GetStringList");
             Assert.True(host.Wait());
             Assert.EndsWith(Environment.NewLine + "hello1" + Environment.NewLine + "hello2", host.Message);
+            host.Stop();
+        }
+
+        [Fact]
+        public void PageReportsFailedCallsAndAnIDThatIsNoNumber()
+        {
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            string config = Path.GetTempFileName();
+            File.WriteAllText(config, File.ReadAllText(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile).Replace("127.0.0.1:8080", "127.0.0.1:" + port));
+            AppDomain domain = AppDomain.CreateDomain("Client", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+            domain.SetData("port", port);
+            domain.SetData("id", Rows.CustomerID("Ann" + Rows.Tag(), "Lee").ToString());
+            domain.DoCallBack(ClickWhileTheServiceIsUnreachable);
+            string[] messages = (string[])domain.GetData("messages");
+            string error = (string)domain.GetData("error");
+            AppDomain.Unload(domain);
+            File.Delete(config);
+            Assert.Null(error);
+            Assert.EndsWith(" Lee", messages[0]);
+            Assert.NotEqual(messages[0], messages[1]);
+            Assert.Equal(new[] { messages[1], messages[1], messages[1], messages[1], "Customer ID must be a number" }, messages.Skip(2));
+        }
+
+        /// <summary>In a domain of its own: gets a customer through a relay to the service, closes the relay and clicks every button.</summary>
+        static void ClickWhileTheServiceIsUnreachable()
+        {
+            TcpListener relay = new TcpListener(IPAddress.Loopback, (int)AppDomain.CurrentDomain.GetData("port"));
+            relay.Start();
+            Task<TcpClient> accepted = relay.AcceptTcpClientAsync();
+            PluginHost host = Start();
+            host.Set("TextBox_CustomerID", (string)AppDomain.CurrentDomain.GetData("id"));
+            host.Click("Button_GetCustomer");
+            Assert.True(accepted.Wait(30000));
+            using (TcpClient page = accepted.Result, service = new TcpClient("127.0.0.1", 8080))
+            {
+                page.GetStream().CopyToAsync(service.GetStream());
+                service.GetStream().CopyToAsync(page.GetStream());
+                host.Wait();
+            }
+            relay.Stop();
+            string[] messages = { host.Message, "", "", "", "", "", "" };
+            string[] buttons = { "Button_GetCustomer", "Button_UpdateCustomer", "Button_GetAllCustomers", "Button_GetAllCustomersXml", "Button_GetStringList" };
+            for (int i = 0; i < buttons.Length; i++)
+            {
+                host.Click(buttons[i]);
+                host.Wait();
+                messages[i + 1] = host.Message;
+            }
+            host.Set("TextBox_CustomerID", "");
+            host.Click("Button_GetCustomer");
+            messages[6] = host.Message;
+            AppDomain.CurrentDomain.SetData("messages", messages);
+            AppDomain.CurrentDomain.SetData("error", host.LastError?.ToString());
             host.Stop();
         }
     }

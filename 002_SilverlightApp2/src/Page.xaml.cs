@@ -27,16 +27,25 @@ namespace SilverlightApp2
                 new EventHandler<WCFService.GetCustomerCompletedEventArgs>(
                 client_GetCustomerCompleted);
 
-            // int.Parse throws on empty or non-numeric text, and nothing here catches that.
-            client.GetCustomerAsync(int.Parse(TextBox_CustomerID.Text));
+            // Empty or non-numeric text is reported, and no request is sent.
+            int customerID;
+            if (!int.TryParse(TextBox_CustomerID.Text, out customerID))
+            {
+                TextBlock_Message.Text = "Customer ID must be a number";
+                return;
+            }
+            client.GetCustomerAsync(customerID);
         }
 
         void client_GetCustomerCompleted(object sender,
             WCFService.GetCustomerCompletedEventArgs e)
         {
-            // A null result is reported as cancelled too, so an unknown number and a cancel read
-            // the same to the user.
-            if (e.Cancelled == false && e.Result != null)
+            // A failed call shows its error; a null result is told apart from a cancel.
+            if (e.Error != null)
+            {
+                TextBlock_Message.Text = e.Error.Message;
+            }
+            else if (e.Cancelled == false && e.Result != null)
             {
                 customer = e.Result;
                 TextBox_FirstName.Text = customer.FirstName.Value;
@@ -46,7 +55,7 @@ namespace SilverlightApp2
             }
             else
             {
-                TextBlock_Message.Text = "Request cancelled";
+                TextBlock_Message.Text = e.Cancelled ? "Request cancelled" : "Customer not found";
             }
         }
 
@@ -80,7 +89,11 @@ namespace SilverlightApp2
         void client_UpdateCustomerCompleted(object sender,
             WCFService.UpdateCustomerCompletedEventArgs e)
         {
-            if (!e.Cancelled)
+            if (e.Error != null)
+            {
+                TextBlock_Message.Text = e.Error.Message;
+            }
+            else if (!e.Cancelled)
             {
                 // Shows the service's boolean result as text, for example "Customer Updated?
                 // True".
@@ -108,7 +121,11 @@ namespace SilverlightApp2
         void client_FindCustomersCompleted(object sender,
             WCFService.FindCustomersCompletedEventArgs e)
         {
-            if (!e.Cancelled)
+            if (e.Error != null)
+            {
+                TextBlock_Message.Text = e.Error.Message;
+            }
+            else if (!e.Cancelled)
             {
                 // Names are appended after whatever the message already shows, so repeated clicks
                 // keep growing the text.
@@ -136,9 +153,13 @@ namespace SilverlightApp2
         void client_FindCustomersXmlCompleted(object sender,
             WCFService.FindCustomersXmlCompletedEventArgs e)
         {
-            if (e.Result != null)
+            if (e.Error != null)
             {
-                // Parse throws on malformed XML; only a null result is skipped.
+                TextBlock_Message.Text = e.Error.Message;
+            }
+            else if (!e.Cancelled && e.Result != null)
+            {
+                // Parse throws on malformed XML; a cancelled or null result is skipped.
                 XDocument doc = XDocument.Parse(e.Result);
 
                 // The cast assumes the first node is the root element; a leading comment or
@@ -179,7 +200,11 @@ namespace SilverlightApp2
         void client_FindSLBugWithListCompleted(object sender,
             WCFService.FindSLBugWithListCompletedEventArgs e)
         {
-            if (!e.Cancelled)
+            if (e.Error != null)
+            {
+                TextBlock_Message.Text = e.Error.Message;
+            }
+            else if (!e.Cancelled)
             {
                 foreach (string s in e.Result)
                 {
