@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading.Tasks;
@@ -114,57 +114,45 @@ namespace Tests
         [Fact]
         public void PageReportsFailedCallsAndAnIDThatIsNoNumber()
         {
-            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            int port = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
-            string config = Path.GetTempFileName();
-            File.WriteAllText(config, File.ReadAllText(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile).Replace("127.0.0.1:8080", "127.0.0.1:" + port));
-            AppDomain domain = AppDomain.CreateDomain("Client", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
-            domain.SetData("port", port);
-            domain.SetData("id", Rows.CustomerID("Ann" + Rows.Tag(), "Lee").ToString());
-            domain.DoCallBack(ClickWhileTheServiceIsUnreachable);
-            string[] messages = (string[])domain.GetData("messages");
-            string error = (string)domain.GetData("error");
-            AppDomain.Unload(domain);
-            File.Delete(config);
-            Assert.Null(error);
-            Assert.EndsWith(" Lee", messages[0]);
-            Assert.NotEqual(messages[0], messages[1]);
-            Assert.Equal(new[] { messages[1], messages[1], messages[1], messages[1], "Customer ID must be a number" }, messages.Skip(2));
-        }
-
-        /// <summary>In a domain of its own: gets a customer through a relay to the service, closes the relay and clicks every button.</summary>
-        static void ClickWhileTheServiceIsUnreachable()
-        {
-            TcpListener relay = new TcpListener(IPAddress.Loopback, (int)AppDomain.CurrentDomain.GetData("port"));
+            int id = Rows.CustomerID("Ann" + Rows.Tag(), "Lee");
+            TcpListener relay = new TcpListener(IPAddress.Loopback, 0);
             relay.Start();
-            Task<TcpClient> accepted = relay.AcceptTcpClientAsync();
-            PluginHost host = Start();
-            host.Set("TextBox_CustomerID", (string)AppDomain.CurrentDomain.GetData("id"));
-            host.Click("Button_GetCustomer");
-            Assert.True(accepted.Wait(30000));
-            using (TcpClient page = accepted.Result, service = new TcpClient("127.0.0.1", 8080))
+            string dir = Path.Combine(Path.GetTempPath(), "host" + Rows.Tag());
+            Directory.CreateDirectory(dir);
+            foreach (string file in new[] { "SilverlightHost.exe", "SilverlightApp2.dll", "Silverlight.dll" })
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file), Path.Combine(dir, file));
+            File.WriteAllText(Path.Combine(dir, "SilverlightHost.exe.config"), File.ReadAllText(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile)
+                .Replace("127.0.0.1:8080", "127.0.0.1:" + ((IPEndPoint)relay.LocalEndpoint).Port));
+            ProcessStartInfo start = new ProcessStartInfo("mono", "SilverlightHost.exe")
             {
-                page.GetStream().CopyToAsync(service.GetStream());
-                service.GetStream().CopyToAsync(page.GetStream());
-                host.Wait();
-            }
-            relay.Stop();
-            string[] messages = { host.Message, "", "", "", "", "", "" };
-            string[] buttons = { "Button_GetCustomer", "Button_UpdateCustomer", "Button_GetAllCustomers", "Button_GetAllCustomersXml", "Button_GetStringList" };
-            for (int i = 0; i < buttons.Length; i++)
+                WorkingDirectory = dir, UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true
+            };
+            using (Process host = Process.Start(start))
             {
-                host.Click(buttons[i]);
-                host.Wait();
-                messages[i + 1] = host.Message;
+                Task<string> errors = host.StandardError.ReadToEndAsync();
+                host.StandardInput.WriteLine("set TextBox_CustomerID " + id);
+                host.StandardInput.WriteLine("click Button_GetCustomer");
+                host.StandardInput.Flush();
+                Task<TcpClient> accepted = relay.AcceptTcpClientAsync();
+                Assert.True(accepted.Wait(30000));
+                using (TcpClient page = accepted.Result, service = new TcpClient("127.0.0.1", 8080))
+                {
+                    page.GetStream().CopyToAsync(service.GetStream());
+                    service.GetStream().CopyToAsync(page.GetStream());
+                    Assert.EndsWith(" Lee", host.StandardOutput.ReadLine());
+                }
+                relay.Stop();
+                foreach (string button in new[] { "GetCustomer", "UpdateCustomer", "GetAllCustomers", "GetAllCustomersXml", "GetStringList" })
+                    host.StandardInput.WriteLine("click Button_" + button + "\nwait");
+                host.StandardInput.WriteLine("set TextBox_CustomerID\nclick Button_GetCustomer\nquit");
+                string[] messages = host.StandardOutput.ReadToEnd().Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+                Assert.True(host.WaitForExit(60000));
+                Assert.DoesNotContain("Unhandled exception", errors.Result);
+                Assert.Equal(2, messages.Length);
+                Assert.DoesNotContain("Lee", messages[0]);
+                Assert.Equal("Customer ID must be a number", messages[1]);
             }
-            host.Set("TextBox_CustomerID", "");
-            host.Click("Button_GetCustomer");
-            messages[6] = host.Message;
-            AppDomain.CurrentDomain.SetData("messages", messages);
-            AppDomain.CurrentDomain.SetData("error", host.LastError?.ToString());
-            host.Stop();
+            Directory.Delete(dir, true);
         }
     }
 }
