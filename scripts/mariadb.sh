@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Starts (start) or stops (stop) a private MariaDB on 127.0.0.1:${DB_PORT:-3306} with its data under
-# .run/mariadb, and loads 001_BusinessLogic/schema.sql into the database "BusinessLogic" (user app/app).
+# .run/mariadb, and loads BusinessLogic/schema.sql into the database "BusinessLogic" (user app/app).
 set -euo pipefail
 cd "$(dirname "$0")/.."
 RUN="$PWD/.run"; DATA="$RUN/mariadb"; SOCK="$RUN/mariadb.sock"; PORT="${DB_PORT:-3306}"
@@ -19,7 +19,7 @@ start)
   if ! sql -e 'SELECT 1 FROM BusinessLogic.Customers LIMIT 1' >/dev/null 2>&1; then
     sql -e "CREATE DATABASE IF NOT EXISTS BusinessLogic; CREATE USER IF NOT EXISTS 'app'@'127.0.0.1' IDENTIFIED BY 'app';
             GRANT ALL ON BusinessLogic.* TO 'app'@'127.0.0.1';"
-    sql BusinessLogic < 001_BusinessLogic/schema.sql
+    sql BusinessLogic < BusinessLogic/schema.sql
   fi
   echo "MariaDB on 127.0.0.1:$PORT";;
 stop)

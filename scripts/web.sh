@@ -1,10 +1,10 @@
 #!/usr/bin/env bash
-# Starts (start) or stops (stop) the web host of 005_WCFService: fastcgi-mono-server4 on
+# Starts (start) or stops (stop) the web host of WCFService: fastcgi-mono-server4 on
 # 127.0.0.1:${FCGI_PORT:-9000} behind nginx on 127.0.0.1:${WEB_PORT:-8080}; logs and pids under .run/.
-# Build first (dotnet build 005_WCFService/WCFService.csproj); MariaDB must be running.
+# Build first (dotnet build WCFService/WCFService.csproj); MariaDB must be running.
 set -euo pipefail
 cd "$(dirname "$0")/.."
-SITE="$PWD/005_WCFService"; RUN="$PWD/.run"; NGX="$RUN/nginx"
+SITE="$PWD/WCFService"; RUN="$PWD/.run"; NGX="$RUN/nginx"
 PORT="${WEB_PORT:-8080}"; FCGI_PORT="${FCGI_PORT:-9000}"
 stop() {
   for f in "$NGX/nginx.pid" "$RUN/fastcgi.pid"; do
