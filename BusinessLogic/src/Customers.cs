@@ -32,8 +32,7 @@ namespace BusinessLogic
 			// The query runs only on the first enumeration. After that, later enumerations reuse
 			// the List that was already filled.
 			if (!isExecuted) List = ExecuteQuery();
-			BusinessObjectEnumerator<Customers> iter = new BusinessObjectEnumerator<Customers>(List);
-			return iter;
+			return new BusinessObjectEnumerator<Customers>(List);
 		}
 		
 		public Customers():base(){}
@@ -77,8 +76,7 @@ namespace BusinessLogic
 		///<summary>System.Collections.Generic.IEnumerable&lt;Customers&gt; Member</summary>
 		public System.Collections.Generic.IEnumerator<Customers> GetEnumerator()
 		{
-			BusinessObjectEnumerator<Customers> iter = new BusinessObjectEnumerator<Customers>(this);
-			return iter;
+			return new BusinessObjectEnumerator<Customers>(this);
 		}
 	}
 }

@@ -35,8 +35,7 @@ namespace BusinessLogic
             // The query runs once; later enumerations walk the cached List until it is executed
             // again.
             if( !isExecuted ) List = ExecuteQuery();
-            BusinessObjectEnumerator<OrderItems> enumerator = new BusinessObjectEnumerator<OrderItems>(this.List);
-            return enumerator;
+            return new BusinessObjectEnumerator<OrderItems>(this.List);
         }
         #endregion
 

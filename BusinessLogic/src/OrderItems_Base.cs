@@ -715,8 +715,7 @@ namespace BusinessLogic
 		/// </summary>
 		public new IEnumerator<OrderItems> GetEnumerator()
 		{
-			BusinessObjectEnumerator<OrderItems> enm = new BusinessObjectEnumerator<OrderItems>(this);
-			return enm;
+			return new BusinessObjectEnumerator<OrderItems>(this);
 		}
 
     }

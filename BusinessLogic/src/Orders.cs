@@ -38,8 +38,7 @@ namespace BusinessLogic
 		{ 
 			if (!isExecuted) 
 				List = ExecuteQuery();
-			BusinessObjectEnumerator<Orders> enumerator = new BusinessObjectEnumerator<Orders>(List);
-			return enumerator;
+			return new BusinessObjectEnumerator<Orders>(List);
 			
 		}
 

@@ -45,8 +45,7 @@ namespace BusinessLogic
 		/// </summary>
 		public new IEnumerator<Orders> GetEnumerator()
 		{
-			BusinessObjectEnumerator<Orders> enm = new BusinessObjectEnumerator<Orders>(this);
-			return enm;
+			return new BusinessObjectEnumerator<Orders>(this);
 		}
 
     }

@@ -691,7 +691,7 @@ public BusinessObjectList<Orders> GenericList
             return genlist;
 
         genlist = new BusinessObjectList<Orders>();
-        base.FillList(genlist, (string)null);
+        base.FillList(genlist, null);
         return genlist;
     }
 }

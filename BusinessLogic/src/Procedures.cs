@@ -177,17 +177,13 @@ public DataSet sp_GetOrdersByCustomerID(int CustomerID)
 {
 // CustomerID is the only parameter, and nothing is read back after the call.
 List<IDataParameter> paramlist = Get_sp_GetOrdersByCustomerID_Params(CustomerID);
-DataSet dataSet = RunSPReturnDataset("sp_GetOrdersByCustomerID" ,paramlist);
-
-return dataSet;
+return RunSPReturnDataset("sp_GetOrdersByCustomerID" ,paramlist);
 }
 
 public DataSet sp_GetOrdersByCustomerID_WithField(Int32Field CustomerID)
 {
 List<IDataParameter> paramlist = Get_sp_GetOrdersByCustomerID_Params_WithField(CustomerID);
-DataSet dataSet = RunSPReturnDataset("sp_GetOrdersByCustomerID" ,paramlist);
-
-return dataSet;
+return RunSPReturnDataset("sp_GetOrdersByCustomerID" ,paramlist);
 }
 
 public void sp_GetOrdersByCustomerID(ref int recordsAffected, int CustomerID)

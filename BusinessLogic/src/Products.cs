@@ -38,8 +38,7 @@ namespace BusinessLogic
 		{ 
 			if (!isExecuted) 
 				List = ExecuteQuery();
-			BusinessObjectEnumerator<Products> enumerator = new BusinessObjectEnumerator<Products>(List);
-			return enumerator;
+			return new BusinessObjectEnumerator<Products>(List);
 			
 		}
 

@@ -42,8 +42,7 @@ namespace BusinessLogic
 		/// </summary>
 		public new IEnumerator<Products> GetEnumerator()
 		{
-			BusinessObjectEnumerator<Products> enumerator = new BusinessObjectEnumerator<Products>(this);
-			return enumerator;
+			return new BusinessObjectEnumerator<Products>(this);
 		}
 	}
 

@@ -316,7 +316,7 @@ public BusinessObjectList<OrderItems> ProductID_OrderItems_Child_List
         {
             // Filters order items by this product's ID, using the child's result-set column name
             // in brackets.
-            string sCriteria = "[" + _ProductID_OrderItems_Child.ProductID.GetResultSetName() + "] = " + ((object)ProductID).ToString();
+            string sCriteria = "[" + _ProductID_OrderItems_Child.ProductID.GetResultSetName() + "] = " + ProductID.ToString();
             BusinessObjectList<OrderItems> list = new BusinessObjectList<OrderItems>();
             ProductID_OrderItems_Child.FillList(list, sCriteria);
             return list;

@@ -38,8 +38,7 @@ namespace BusinessLogic
 		{ 
 			if (!isExecuted) 
 				List = ExecuteQuery();
-			BusinessObjectEnumerator<Roles> enumerator = new BusinessObjectEnumerator<Roles>(List);
-			return enumerator;
+			return new BusinessObjectEnumerator<Roles>(List);
 			
 		}
 

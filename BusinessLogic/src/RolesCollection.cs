@@ -47,8 +47,7 @@ namespace BusinessLogic
     /// </summary>
     public new IEnumerator<Roles> GetEnumerator()
     {
-        BusinessObjectEnumerator<Roles> enumerator = new BusinessObjectEnumerator<Roles>(this);
-        return enumerator;
+        return new BusinessObjectEnumerator<Roles>(this);
     }
     #endregion
 	}

@@ -35,8 +35,7 @@ namespace BusinessLogic
             // The query runs only on the first enumeration; after that the cached List is
             // enumerated.
             if( !isExecuted ) List = ExecuteQuery();
-            BusinessObjectEnumerator<UserRoles> enumerator = new BusinessObjectEnumerator<UserRoles>(this.List);
-            return enumerator;
+            return new BusinessObjectEnumerator<UserRoles>(this.List);
         }
         #endregion
 

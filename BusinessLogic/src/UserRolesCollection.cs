@@ -47,8 +47,7 @@ namespace BusinessLogic
     /// </summary>
     public new IEnumerator<UserRoles> GetEnumerator()
     {
-        BusinessObjectEnumerator<UserRoles> enumerator = new BusinessObjectEnumerator<UserRoles>(this);
-        return enumerator;
+        return new BusinessObjectEnumerator<UserRoles>(this);
     }
     #endregion
 	}

@@ -34,8 +34,7 @@ namespace BusinessLogic
         {
             // The query runs only if it has not run yet; after that the stored List is enumerated.
             if( !isExecuted ) List = ExecuteQuery();
-            BusinessObjectEnumerator<Users> enumerator = new BusinessObjectEnumerator<Users>(this.List);
-            return enumerator;
+            return new BusinessObjectEnumerator<Users>(this.List);
         }
         #endregion
 
