@@ -224,10 +224,6 @@ namespace SilverlightApp2.WCFService {
     /// <summary>
     /// Serializable base for every business object sent over the service; the XmlInclude list lets
     /// XmlSerializer read and write any listed derived type where a DatabaseObject is declared.
-    /// XmlInclude registers every subclass with XmlSerializer. This lets a derived instance be
-    /// written where a DatabaseObject is declared, using xsi:type. If an entry is removed and that
-    /// subtype is then sent or received through a base-typed slot, serialization fails with
-    /// InvalidOperationException.
     /// </summary>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Customers))]
@@ -260,8 +256,6 @@ namespace SilverlightApp2.WCFService {
         private string errorStringField;
 
         /// <summary>
-        /// Order fixes element position in the serialized XML; the base class's elements come
-        /// before the derived class's, so Order restarts at 0 in DatabaseObjectSQL.
         /// The Order values set the element sequence within this class. XmlSerializer writes the
         /// elements of a base class before those of a derived class. That is why Order restarts at
         /// 0 in DatabaseObjectSQL, BaseBusinessObject and Customers_Base. Within one class each
@@ -280,9 +274,6 @@ namespace SilverlightApp2.WCFService {
         }
         
         /// <summary>
-        /// XmlSerializer reads a "&lt;Name&gt;Specified" bool to decide whether to write
-        /// AffectedRecords; while it is false the element is left out even when the value is
-        /// nonzero.
         /// XmlSerializer pairs a bool member named "XSpecified" with member X. When AffectedRecords
         /// is serialized it is written only while this flag is true, and the flag is set to true
         /// when the element is read. Setting AffectedRecords alone never sets this flag, so a value
@@ -316,8 +307,6 @@ namespace SilverlightApp2.WCFService {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         /// <summary>
-        /// The handler is copied to a local first so a subscriber removed on another thread between
-        /// the check and the call cannot cause a null invocation.
         /// Copies the delegate to a local first, so a listener that unsubscribes on another thread
         /// between the null check and the call cannot cause a NullReferenceException. Nothing is
         /// raised when no listener is attached.
@@ -336,9 +325,6 @@ namespace SilverlightApp2.WCFService {
     /// <summary>
     /// Adds a transaction flag to the base object; it carries its own XmlInclude list so the
     /// derived types also resolve where this type is declared.
-    /// This list must name every type that derives from DatabaseObjectSQL and can appear in its
-    /// place. It repeats the list on DatabaseObject, because each base type used as a declared type
-    /// needs its own includes.
     /// </summary>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(OrderItems))]
@@ -375,8 +361,6 @@ namespace SilverlightApp2.WCFService {
         }
         
         /// <summary>
-        /// While this is false UseTransaction is not serialized, so a true value set alone is not
-        /// sent.
         /// Without this flag set to true, UseTransaction is left out of the outgoing XML even when
         /// it holds true, and the service never sees it.
         /// </summary>

@@ -149,11 +149,6 @@ namespace SilverlightApp2.WCFService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     public class ServiceCustomersClient : System.ServiceModel.ClientBase<IServiceCustomers>, IServiceCustomers {
         /// <summary>
-        /// The delegate fields are created lazily on the first call of the matching XxxAsync method
-        /// and then reused, so repeated calls do not allocate new delegates. They are never reset
-        /// once set.
-        /// </summary>
-        /// <summary>
         /// Mono's ClientBase runs the completion callback on the I/O thread; this posts it through
         /// the synchronization context captured when the call started, as the Silverlight runtime does.
         /// </summary>
@@ -162,6 +157,11 @@ namespace SilverlightApp2.WCFService {
             base.InvokeAsync(beginOperationDelegate, inValues, endOperationDelegate, state => operation.PostOperationCompleted(operationCompletedCallback, state), userState);
         }
 
+        /// <summary>
+        /// The delegate fields are created lazily on the first call of the matching XxxAsync method
+        /// and then reused, so repeated calls do not allocate new delegates. They are never reset
+        /// once set.
+        /// </summary>
         private System.ServiceModel.ClientBase<IServiceCustomers>.BeginOperationDelegate onBeginGetBlankCustomerDelegate;
 
         private System.ServiceModel.ClientBase<IServiceCustomers>.EndOperationDelegate onEndGetBlankCustomerDelegate;
@@ -231,7 +231,6 @@ namespace SilverlightApp2.WCFService {
         /// Takes the endpoint from the application's client configuration. The other overloads
         /// choose the endpoint by configuration name, override its address, or bypass configuration
         /// by supplying a binding and address directly.
-        /// Uses the default endpoint configuration for the contract.
         /// </summary>
         public ServiceCustomersClient() {
         }
@@ -286,8 +285,6 @@ namespace SilverlightApp2.WCFService {
         /// The explicit interface members hand the wrapped request message straight to the channel.
         /// The private overloads below unwrap it, so callers work with plain parameters and results
         /// instead.
-        /// Explicit interface member that forwards straight to the channel. Private helpers reach
-        /// it through the cast to IServiceCustomers.
         /// </summary>
         System.IAsyncResult IServiceCustomers.BeginGetBlankCustomer(GetBlankCustomerRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetBlankCustomer(request, callback, asyncState);
@@ -442,7 +439,6 @@ namespace SilverlightApp2.WCFService {
             if ((this.onGetCustomerCompletedDelegate == null)) {
                 this.onGetCustomerCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetCustomerCompleted);
             }
-            // customerID is boxed into the argument array here and unboxed in OnBeginGetCustomer.
             // InvokeAsync passes this array to OnBeginGetCustomer, which reads element 0 back as
             // an int. The order and types here must match that unpacking, or the cast there fails.
             this.InvokeAsync(this.onBeginGetCustomerDelegate, new object[] {
@@ -466,8 +462,6 @@ namespace SilverlightApp2.WCFService {
         /// <summary>
         /// The bool comes from the service response; the proxy itself attaches no meaning to it. A
         /// transport or service fault surfaces as e.Error, not as false.
-        /// The bool comes from UpdateCustomerResult. The event reports whatever value the service
-        /// returned, separately from any transport error.
         /// </summary>
         private bool EndUpdateCustomer(System.IAsyncResult result) {
             UpdateCustomerResponse retVal = ((IServiceCustomers)(this)).EndUpdateCustomer(result);
@@ -528,8 +522,6 @@ namespace SilverlightApp2.WCFService {
         }
         
         /// <summary>
-        /// Same pattern as EndUpdateCustomer. The result is only as meaningful as the service makes
-        /// it.
         /// Unwraps the bool from InsertCustomerResult in the same way as update.
         /// </summary>
         private bool EndInsertCustomer(System.IAsyncResult result) {
@@ -589,8 +581,6 @@ namespace SilverlightApp2.WCFService {
         }
         
         /// <summary>
-        /// Calls the explicit interface member because no private BeginDeleteCustomer overload
-        /// exists for this operation.
         /// Calls the interface directly with the bare int, because this operation has no request
         /// wrapper to build.
         /// </summary>
@@ -652,8 +642,6 @@ namespace SilverlightApp2.WCFService {
         }
         
         /// <summary>
-        /// The array may be empty or null depending on what the service returns. Handlers should
-        /// check for both before use.
         /// Returns the array as carried in the response, which may be empty or null; this code adds
         /// no check for either case.
         /// </summary>
@@ -911,8 +899,6 @@ namespace SilverlightApp2.WCFService {
         /// The base class calls this to create the channel. It returns the nested channel class,
         /// which routes each interface method by operation name instead of generating a proxy at
         /// runtime.
-        /// Replaces the default channel with the hand-written one below, so every call through
-        /// base.Channel goes through BeginInvoke and EndInvoke by operation name.
         /// </summary>
         protected override IServiceCustomers CreateChannel() {
             return new ServiceCustomersClientChannel(this);
@@ -932,7 +918,6 @@ namespace SilverlightApp2.WCFService {
             public System.IAsyncResult BeginGetBlankCustomer(GetBlankCustomerRequest request, System.AsyncCallback callback, object asyncState) {
                 // A single slot holds the whole request message, since the contract passes the
                 // request as one wrapped parameter.
-                // One-element argument array holding the whole request message.
                 object[] _args = new object[1];
                 _args[0] = request;
                 System.IAsyncResult _result = base.BeginInvoke("GetBlankCustomer", _args, callback, asyncState);
@@ -942,8 +927,6 @@ namespace SilverlightApp2.WCFService {
             public GetBlankCustomerResponse EndGetBlankCustomer(System.IAsyncResult result) {
                 // An empty array is used because these operations have no out or ref parameters to
                 // fill in. The return value comes back from EndInvoke.
-                // EndInvoke gets an empty array because every operation here returns its value as
-                // the result and has no out or ref parameters to fill.
                 object[] _args = new object[0];
                 // The cast assumes EndInvoke returns the response type for this operation. A
                 // service fault is thrown from EndInvoke before the cast is reached.
@@ -994,8 +977,6 @@ namespace SilverlightApp2.WCFService {
                 object[] _args = new object[1];
                 // Here the int is placed directly into the slot, because DeleteCustomer takes an
                 // unwrapped parameter.
-                // The int is boxed into the argument array as it is, with no request object around
-                // it.
                 _args[0] = customerID;
                 System.IAsyncResult _result = base.BeginInvoke("DeleteCustomer", _args, callback, asyncState);
                 return _result;

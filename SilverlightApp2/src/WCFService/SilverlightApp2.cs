@@ -4,8 +4,6 @@ namespace SilverlightApp2.WCFService
 
 
     /// <summary>
-    /// XmlInclude registers Users so that a Users instance placed in a member declared as
-    /// Users_Base is written with xsi:type. Without it, the serializer rejects the derived type.
     /// Shared members of the user record. The XmlInclude lets XmlSerializer accept and emit the
     /// derived Users type wherever this base type is declared. Without it, a Users instance would
     /// fail to serialize through a member typed as the base.
@@ -373,8 +371,6 @@ namespace SilverlightApp2.WCFService
     }
 
     /// <summary>
-    /// Adds no members. It gives the XML type the name Users in the business namespace, while
-    /// Users_Base carries the data.
     /// User record. All of its members come from Users_Base, and it is serialized under the
     /// BusinessLogic namespace.
     /// </summary>
@@ -384,8 +380,6 @@ namespace SilverlightApp2.WCFService
     }
     
     /// <summary>
-    /// FieldComparison and AggregateSubQueryField are listed so that a member declared as
-    /// StringField can hold either one and be written with xsi:type.
     /// Text field. The XmlIncludes let the serializer handle the two derived field types wherever a
     /// StringField is declared. Each value-type option carries its own Specified flag. The Value
     /// below does not, because a string can be null.
@@ -577,8 +571,6 @@ namespace SilverlightApp2.WCFService
         }
         
         /// <summary>
-        /// A string is a reference type, so Value has no Specified flag. A null Value goes out as
-        /// an element marked xsi:nil rather than being omitted.
         /// This is the only StringField member with no Specified flag. A null string is written as
         /// an element marked xsi:nil rather than being left out, so null already stands for "no
         /// value".
@@ -654,8 +646,6 @@ namespace SilverlightApp2.WCFService
     }
 
     /// <summary>
-    /// A date wrapper with time-zone settings. All three members are value types, so each is sent
-    /// only when its Specified flag is true.
     /// Date field. LocalTimeZone and TranslateTimeZones are optional settings, each with its own
     /// Specified flag. The code here applies no time-zone conversion.
     /// </summary>
@@ -742,8 +732,6 @@ namespace SilverlightApp2.WCFService
         }
         
         /// <summary>
-        /// Assigning Value alone does not send it. ValueSpecified must also be true, or the element
-        /// is omitted and the service receives no date.
         /// Presence flag for Value. While it is false, Value is not serialized, and the default
         /// DateTime (year 1, January 1) is not sent as if it were a real date. Set it to true
         /// whenever a real date is assigned.
@@ -761,8 +749,6 @@ namespace SilverlightApp2.WCFService
     }
 
     /// <summary>
-    /// A boolean wrapper with optional display texts. FalseText, TrueText and UseTextValuesFor are
-    /// reference types, so they use xsi:nil instead of Specified flags.
     /// Yes/no field. Value holds the flag. TrueText and FalseText are alternate labels, and
     /// UseTextValue says whether those labels are in use. The two value-type members (UseTextValue
     /// and Value) each carry a Specified flag, so "not set" can be told apart from false.
@@ -842,8 +828,6 @@ namespace SilverlightApp2.WCFService
         }
         
         /// <summary>
-        /// Same array shape as AggregateSubQueryField.JoinedFields: object items in the arrays
-        /// namespace, each written with its own xsi:type.
         /// IsNullable on the array lets a null array go out as a nil element instead of being
         /// dropped. Each item is written in the serialization Arrays namespace, which the service
         /// side expects for its collection items.
@@ -1153,8 +1137,6 @@ namespace SilverlightApp2.WCFService
     }
     
     /// <summary>
-    /// Adds no members. It exists so the XML type is named Orders, with Orders_Base holding the
-    /// data.
     /// Order record. All of its members come from Orders_Base.
     /// </summary>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1171,7 +1153,6 @@ namespace SilverlightApp2.WCFService
     }
     
     /// <summary>
-    /// Adds no members to Roles_Base. The XML type name comes from this class.
     /// Role record. All of its members come from Roles_Base. This type exists so the serializer can
     /// work with the service's derived type name.
     /// </summary>
@@ -1181,7 +1162,6 @@ namespace SilverlightApp2.WCFService
     }
 
     /// <summary>
-    /// Registers OrderItems for members declared as OrderItems_Base.
     /// Shared members of the order item record. The XmlInclude registers the derived OrderItems
     /// type for polymorphic serialization.
     /// </summary>
@@ -1302,7 +1282,6 @@ namespace SilverlightApp2.WCFService
     }
     
     /// <summary>
-    /// Registers Products for members declared as Products_Base.
     /// Shared members of the product record. The XmlInclude registers the derived Products type.
     /// </summary>
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Products))]
@@ -1398,8 +1377,6 @@ namespace SilverlightApp2.WCFService
     }
 
     /// <summary>
-    /// Adds no members. It exists so the XML type is named Products, with Products_Base holding the
-    /// data.
     /// Product record. All of its members come from Products_Base.
     /// </summary>
     [System.Diagnostics.DebuggerStepThroughAttribute()]

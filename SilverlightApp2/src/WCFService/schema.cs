@@ -106,8 +106,6 @@ namespace SilverlightApp2.WCFService {
         /// <summary>
         /// This operation passes the raw customerID instead of a request wrapper, and its End
         /// method returns the bool result directly.
-        /// This call takes a bare customer ID, not a request wrapper, and its End method returns a
-        /// bool, not a response object.
         /// </summary>
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/IServiceCustomers/DeleteCustomer", ReplyAction="http://tempuri.org/IServiceCustomers/DeleteCustomerResponse")]
         [System.ServiceModel.XmlSerializerFormat()]
