@@ -1,7 +1,4 @@
 namespace SilverlightApp2.WCFService {
-    
-    public class schema { }
-
     /// <summary>
     /// The XmlType namespace must match the namespace the server writes for this enum, or
     /// XmlSerializer will not map the element to this type.
