@@ -182,10 +182,10 @@ namespace BusinessLogic
 					value.AllowNull = false;
 					value.BusinessObject = this;
 					value.AllowSave = true;
-																								// The 100 limit applies only when the field is first
-																								// created; a later replacement keeps whatever limit
-																								// the new object carries.
-																								value.MaximumLength = 100;
+					// The 100 limit applies only when the field is first
+					// created; a later replacement keeps whatever limit
+					// the new object carries.
+					value.MaximumLength = 100;
 				}
 				
 				if(null != value)
@@ -227,7 +227,7 @@ namespace BusinessLogic
 					value.AllowNull = false;
 					value.BusinessObject = this;
 					value.AllowSave = true;
-																								value.MaximumLength = 100;
+					value.MaximumLength = 100;
 				}
 				
 				if(null != value)
